@@ -3,15 +3,9 @@ using LeeXMLEntidades;
 using System;
 using System.Collections.Generic;
 using LeeXMLNegocio;
-using LeeXMLEntidades.Pantallas;
-using LeeXML.Negocio;
-using LeeXML.Reportes;
 using System.Runtime;
 using System.Xml.Serialization;
-using LeeXML.Pantallas.Cfdi_33.CfdiGenerica;
 using Microsoft.Reporting.WinForms;
-using LeeXML.Pantallas.Cfdi_33.CuentasPorPoagar;
-using LeeXML.Pantallas.Cfdi_33.CfdiGenerica.CfdiGenerica.CfdiGenerica;
 
 namespace LeeXML.Pantallas
 {

@@ -1,4 +1,3 @@
-using LeeXML.Excepciones;
 using LeeXMLEntidades;
 using LeeXMLNegocio;
 using Microsoft.Reporting.WinForms;
@@ -294,11 +293,11 @@ namespace LeeXML.Pantallas
                 txtOtrosGastosPagadosNoDeduciblesRIF.Text = FormatoMoney(EmpresaISR.OtrosGastosPagadosNoDeducibles);
                 txtDeduccionesPagadasGuardadoRIF.Text = FormatoMoney(EmpresaISR.DeduccionesPagadas);
                 if (EmpresaISR.BaseFechaId == 1)
-                    rdoEnBaseFechaFactura.Checked = true;
+                    rdoEnBaseFechaFacturaRIF.Checked = true;
                 else if (EmpresaISR.BaseFechaId == 2)
-                    rdoEnBaseFechaPago.Checked = true;
+                    rdoEnBaseFechaPagoRIF.Checked = true;
                 else if (EmpresaISR.BaseFechaId == 3)
-                    rdoEnBaseFechaDevengada.Checked = true;
+                    rdoEnBaseFechaDevengadaRIF.Checked = true;
                 // For this regime the stored TasaIsrId selects the reduction percentage, 1-based.
                 cmbPorcentajeReduccionRIF.SelectedIndex = EmpresaISR.TasaIsrId - 1;
                 cmbPorcentajeDeducibleRIF.SelectedIndex = EmpresaISR.PorcentajeDeducibleId - 1;

@@ -749,5 +749,908 @@ namespace LeeXML.Pantallas
         private System.Windows.Forms.Label label126;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel166;
         private System.Windows.Forms.TextBox txtDeduccionesOpcional;
+
+        #region Windows Form Designer generated code
+        /// <summary>
+        /// Crea los controles que el código lee o escribe, con sus etiquetas, en los paneles y pestañas que los contienen.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tcCalculosISR = new System.Windows.Forms.TabControl();
+            this.tpResicoPF = new System.Windows.Forms.TabPage();
+            this.flpCalculoIsrMensual = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel6 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobrados = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPorcentajeTablaMensual = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRDeterminado = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel4 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRRetenido = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.btnRefrescar = new System.Windows.Forms.Button();
+            this.cmbMesesComprobantes = new System.Windows.Forms.ComboBox();
+            this.cmbAñoComprobantes = new System.Windows.Forms.ComboBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.tcCalculosGeneral = new System.Windows.Forms.TabControl();
+            this.flowLayoutPanel7 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRporPagar = new System.Windows.Forms.TextBox();
+            this.flpTotalesTodos = new System.Windows.Forms.FlowLayoutPanel();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel3 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumPUE = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel4 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalPUE = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel17 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaPUE = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesPUE = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImportePUE = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip2 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel5 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumCP = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel6 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalCP = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel7 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaCP = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel18 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesCP = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel8 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImporteCP = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip5 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel20 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumEg = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel21 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalEg = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel22 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaEg = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel23 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesEg = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel24 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImporteEg = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip3 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel9 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumTotal = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel10 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalTotal = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel11 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaTotal = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel19 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesTotal = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel12 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImporteTotal = new System.Windows.Forms.ToolStripTextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.lbTituloISRresicoMensual = new System.Windows.Forms.Label();
+            this.tpImpresionISR = new System.Windows.Forms.TabPage();
+            this.tcCalculosISRimpresion = new System.Windows.Forms.TabControl();
+            this.tpImpresionCalculoISR = new System.Windows.Forms.TabPage();
+            this.rvCalculoISR = new Microsoft.Reporting.WinForms.ReportViewer();
+            this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
+            this.lbTituloISRresicoAnual = new System.Windows.Forms.Label();
+            this.flowLayoutPanel5 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalIngresosAnual = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel8 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPorcentajeTablaAnual = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel9 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRDeterminadoAnual = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel10 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRRetenidoAnual = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel12 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRporPagarAnual = new System.Windows.Forms.TextBox();
+            this.lbIsrPorPagarAfavor = new System.Windows.Forms.Label();
+            this.flowLayoutPanel13 = new System.Windows.Forms.FlowLayoutPanel();
+            this.flpEmitidosAnual = new System.Windows.Forms.FlowLayoutPanel();
+            this.label16 = new System.Windows.Forms.Label();
+            this.toolStrip4 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel13 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumPUEAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel14 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalPUEAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel15 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaPUEAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel16 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesPUEAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel25 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip6 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel26 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumCPAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel27 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalCPAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel28 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaCPAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel29 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesCPAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel30 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripTextBox2 = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip7 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel31 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumEgAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel32 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalEgAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel33 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaEgAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel34 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesEgAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel35 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripTextBox3 = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip8 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel36 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumTotalAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel37 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalTotalAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel38 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaTotalAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel39 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesTotalAnual = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel40 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripTextBox4 = new System.Windows.Forms.ToolStripTextBox();
+            this.txtPagosProvisionalesCaptura = new System.Windows.Forms.TextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.tpActividadEmpresarial = new System.Windows.Forms.TabPage();
+            this.flpCalculoIsrAE = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel23 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosAE = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel24 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosMesesAnterioresAE = new System.Windows.Forms.TextBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel25 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosAcumuladosGuardadoAE = new System.Windows.Forms.TextBox();
+            this.flowLayoutPanel28 = new System.Windows.Forms.FlowLayoutPanel();
+            this.flpRecibidosMensual = new System.Windows.Forms.FlowLayoutPanel();
+            this.label21 = new System.Windows.Forms.Label();
+            this.toolStrip9 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel41 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumPUEe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel42 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalPUEe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel43 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaPUEe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel44 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesPUEe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel45 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImportePUEe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip10 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel46 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumCPe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel47 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalCPe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel48 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaCPe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel49 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesCPe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel50 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImporteCPe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip11 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel51 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumEge = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel52 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalEge = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel53 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaEge = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel54 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesEge = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel55 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImporteEge = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip12 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel56 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumNDe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel57 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalNDe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel58 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaNDe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel59 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesNDe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel60 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImporteNDe = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStrip13 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel61 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtNumTotale = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel62 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtSubtotalTotale = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel63 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtIvaTotale = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel64 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtRetencionesTotale = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripLabel65 = new System.Windows.Forms.ToolStripLabel();
+            this.tstxtImporteTotale = new System.Windows.Forms.ToolStripTextBox();
+            this.flowLayoutPanel34 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPueCP = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.gvNominas = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn31 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn32 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn33 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn34 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn35 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn39 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TotalPercepciones = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TotalDeducciones = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn40 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.flowLayoutPanel14 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesNomina = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel35 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesExentas = new System.Windows.Forms.TextBox();
+            this.label27 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel36 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesGravadas = new System.Windows.Forms.TextBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel37 = new System.Windows.Forms.FlowLayoutPanel();
+            this.cmbPorcentajeDeducible = new System.Windows.Forms.ComboBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel38 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPercepcionesExentas = new System.Windows.Forms.TextBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel39 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesExentasGravadas = new System.Windows.Forms.TextBox();
+            this.label31 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel40 = new System.Windows.Forms.FlowLayoutPanel();
+            this.rdoEnBaseFechaDevengada = new System.Windows.Forms.RadioButton();
+            this.rdoEnBaseFechaPago = new System.Windows.Forms.RadioButton();
+            this.rdoEnBaseFechaFactura = new System.Windows.Forms.RadioButton();
+            this.label32 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel41 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesSinCFDI = new System.Windows.Forms.TextBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel43 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPorPago = new System.Windows.Forms.TextBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel44 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadas = new System.Windows.Forms.TextBox();
+            this.label36 = new System.Windows.Forms.Label();
+            this.txtDeduccionesPagadasGuardado = new System.Windows.Forms.TextBox();
+            this.flowLayoutPanel47 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasDelMes = new System.Windows.Forms.TextBox();
+            this.txtMesDeduccionesPagadas = new System.Windows.Forms.TextBox();
+            this.label37 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel48 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasMesesAnteriores = new System.Windows.Forms.TextBox();
+            this.txtMesesDeduccionesPagadasMesesAnteriores = new System.Windows.Forms.TextBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel49 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasAcumuladas = new System.Windows.Forms.TextBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel51 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPerdidasFiscalesAmortizar = new System.Windows.Forms.TextBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel53 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPTUpagada = new System.Windows.Forms.TextBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel55 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtBaseISR = new System.Windows.Forms.TextBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel58 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRcausado = new System.Windows.Forms.TextBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel59 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRretenidoAcumulado = new System.Windows.Forms.TextBox();
+            this.label45 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel60 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPagoProvisionalAnteriores = new System.Windows.Forms.TextBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel61 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRaCargo = new System.Windows.Forms.TextBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.tpResicoPM = new System.Windows.Forms.TabPage();
+            this.flowLayoutPanel62 = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel63 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosRPM = new System.Windows.Forms.TextBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel64 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosMesesAnterioresRPM = new System.Windows.Forms.TextBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel65 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosAcumuladosRPM = new System.Windows.Forms.TextBox();
+            this.label51 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel67 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasDelMesRPM = new System.Windows.Forms.TextBox();
+            this.txtMesDeduccionesPagadasRPM = new System.Windows.Forms.TextBox();
+            this.label52 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel68 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasMesesAnterioresRPM = new System.Windows.Forms.TextBox();
+            this.label53 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel69 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasAcumuladasRPM = new System.Windows.Forms.TextBox();
+            this.label54 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel71 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPerdidasFiscalesAmortizarRPM = new System.Windows.Forms.TextBox();
+            this.label55 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel73 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPTUpagadaRPM = new System.Windows.Forms.TextBox();
+            this.label56 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel75 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtBaseIsrRPM = new System.Windows.Forms.TextBox();
+            this.label57 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel78 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRcausadoRPM = new System.Windows.Forms.TextBox();
+            this.label59 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel79 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRretenidoAcumuladoRPM = new System.Windows.Forms.TextBox();
+            this.label60 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel80 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPagoProvisionalAnterioresRPM = new System.Windows.Forms.TextBox();
+            this.label61 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel81 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRaCargoRPM = new System.Windows.Forms.TextBox();
+            this.label62 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel84 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPueCpRPM = new System.Windows.Forms.TextBox();
+            this.label64 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel85 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesNominaRPM = new System.Windows.Forms.TextBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel86 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesSinCfdiRPM = new System.Windows.Forms.TextBox();
+            this.label66 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel87 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPorPagoRPM = new System.Windows.Forms.TextBox();
+            this.label67 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel88 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasGuardadoRPM = new System.Windows.Forms.TextBox();
+            this.txtDeduccionesPagadasRPM = new System.Windows.Forms.TextBox();
+            this.label68 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel92 = new System.Windows.Forms.FlowLayoutPanel();
+            this.rdoEnBaseFechaDevengadaRPM = new System.Windows.Forms.RadioButton();
+            this.rdoEnBaseFechaPagoRPM = new System.Windows.Forms.RadioButton();
+            this.rdoEnBaseFechaFacturaRPM = new System.Windows.Forms.RadioButton();
+            this.label70 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel93 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesExentasRPM = new System.Windows.Forms.TextBox();
+            this.label71 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel94 = new System.Windows.Forms.FlowLayoutPanel();
+            this.cmbPorcentajeDeducibleRPM = new System.Windows.Forms.ComboBox();
+            this.label72 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel95 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPercepcionesExentasRPM = new System.Windows.Forms.TextBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel96 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesGravadasRPM = new System.Windows.Forms.TextBox();
+            this.label74 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel97 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesExentasGravadasRPM = new System.Windows.Forms.TextBox();
+            this.label75 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel99 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtREPacumuladosEjercicios2021anteriores = new System.Windows.Forms.TextBox();
+            this.label77 = new System.Windows.Forms.Label();
+            this.cmbTasaIsrRPM = new System.Windows.Forms.ComboBox();
+            this.flowLayoutPanel100 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtNominaNoDeducible = new System.Windows.Forms.TextBox();
+            this.label78 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel101 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesFiscalesNominaRPM = new System.Windows.Forms.TextBox();
+            this.label79 = new System.Windows.Forms.Label();
+            this.txtIngresosCobradosAcumuladosGuardadoRPM = new System.Windows.Forms.TextBox();
+            this.flowLayoutPanel45 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtOtrosIngresosAcumulablesRPM = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel104 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosNoAcumulablesRPM = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel105 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtOtrosGastosPagadosNoDeduciblesRPM = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel106 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtOtrosIngresosAcumulablesAE = new System.Windows.Forms.TextBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel107 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosNoAcumulablesAE = new System.Windows.Forms.TextBox();
+            this.label80 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel108 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtOtrosGastosPagadosNoDeduciblesAE = new System.Windows.Forms.TextBox();
+            this.label81 = new System.Windows.Forms.Label();
+            this.txtIngresosCobradosAcumuladosAE = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.tpRIF = new System.Windows.Forms.TabPage();
+            this.flowLayoutPanel110 = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel111 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosRIF = new System.Windows.Forms.TextBox();
+            this.label83 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel113 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtOtrosIngresosAcumulablesRIF = new System.Windows.Forms.TextBox();
+            this.label85 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel114 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosNoAcumulablesRIF = new System.Windows.Forms.TextBox();
+            this.label86 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel115 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosAcumuladosGuardadoRIF = new System.Windows.Forms.TextBox();
+            this.txtIngresosCobradosAcumuladosRIF = new System.Windows.Forms.TextBox();
+            this.label87 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel117 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasDelMesRIF = new System.Windows.Forms.TextBox();
+            this.label88 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel119 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtGastosMayoresAingresos = new System.Windows.Forms.TextBox();
+            this.label90 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel123 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPTUpagadaRIF = new System.Windows.Forms.TextBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel125 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtUtilidad = new System.Windows.Forms.TextBox();
+            this.label93 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel128 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRcausadoRIF = new System.Windows.Forms.TextBox();
+            this.label95 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel129 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRretenidoAcumuladoRIF = new System.Windows.Forms.TextBox();
+            this.label96 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel131 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRaCargoRIF = new System.Windows.Forms.TextBox();
+            this.label98 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel134 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPueCpRIF = new System.Windows.Forms.TextBox();
+            this.label100 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel135 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesNominaRIF = new System.Windows.Forms.TextBox();
+            this.label101 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel136 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesSinCFDiRIF = new System.Windows.Forms.TextBox();
+            this.label102 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel137 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPorPagoRIF = new System.Windows.Forms.TextBox();
+            this.label103 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel138 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtOtrosGastosPagadosNoDeduciblesRIF = new System.Windows.Forms.TextBox();
+            this.label104 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel139 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesPagadasGuardadoRIF = new System.Windows.Forms.TextBox();
+            this.txtDeduccionesPagadasRIF = new System.Windows.Forms.TextBox();
+            this.label105 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel142 = new System.Windows.Forms.FlowLayoutPanel();
+            this.rdoEnBaseFechaDevengadaRIF = new System.Windows.Forms.RadioButton();
+            this.rdoEnBaseFechaPagoRIF = new System.Windows.Forms.RadioButton();
+            this.rdoEnBaseFechaFacturaRIF = new System.Windows.Forms.RadioButton();
+            this.label107 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel143 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesExentasRIF = new System.Windows.Forms.TextBox();
+            this.label108 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel144 = new System.Windows.Forms.FlowLayoutPanel();
+            this.cmbPorcentajeDeducibleRIF = new System.Windows.Forms.ComboBox();
+            this.label109 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel145 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPercepcionesExentasRIF = new System.Windows.Forms.TextBox();
+            this.label110 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel146 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesGravadasRIF = new System.Windows.Forms.TextBox();
+            this.label111 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel148 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalPercepcionesExentasGravadasRIF = new System.Windows.Forms.TextBox();
+            this.label113 = new System.Windows.Forms.Label();
+            this.txtGastosMayoresAIngresosPeriodosAnteriores = new System.Windows.Forms.TextBox();
+            this.label84 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel112 = new System.Windows.Forms.FlowLayoutPanel();
+            this.cmbPorcentajeReduccionRIF = new System.Windows.Forms.ComboBox();
+            this.label89 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel118 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIsrReducido = new System.Windows.Forms.TextBox();
+            this.label91 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel122 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIsrPorPagarRIF = new System.Windows.Forms.TextBox();
+            this.label97 = new System.Windows.Forms.Label();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.flowLayoutPanel149 = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel150 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosPeriodoAR = new System.Windows.Forms.TextBox();
+            this.label114 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel151 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtOtrosIngresosAcumulablesAR = new System.Windows.Forms.TextBox();
+            this.label115 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel152 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosNoAcumulablesAR = new System.Windows.Forms.TextBox();
+            this.label116 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel153 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtIngresosCobradosAcumuladosGuardadoAR = new System.Windows.Forms.TextBox();
+            this.txtIngresosCobradosAcumuladosAR = new System.Windows.Forms.TextBox();
+            this.label117 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel155 = new System.Windows.Forms.FlowLayoutPanel();
+            this.cmbDeduccionOpcionalAR = new System.Windows.Forms.ComboBox();
+            this.label118 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel156 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtPredialAR = new System.Windows.Forms.TextBox();
+            this.label119 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel183 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtTotalDeduccionesPeriodoAR = new System.Windows.Forms.TextBox();
+            this.label142 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel159 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtBaseAR = new System.Windows.Forms.TextBox();
+            this.label121 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel162 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRCausadoAR = new System.Windows.Forms.TextBox();
+            this.label123 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel164 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRRetenidoPeriodoAR = new System.Windows.Forms.TextBox();
+            this.label125 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel165 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtISRaCargoAR = new System.Windows.Forms.TextBox();
+            this.label126 = new System.Windows.Forms.Label();
+            this.flowLayoutPanel166 = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtDeduccionesOpcional = new System.Windows.Forms.TextBox();
+            this.SuspendLayout();
+            //
+            // panel1: periodo y Refrescar
+            //
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Size = new System.Drawing.Size(1400, 34);
+            this.label3.Text = "PERIODO:";
+            this.label3.Location = new System.Drawing.Point(8, 9);
+            this.label3.AutoSize = true;
+            this.cmbMesesComprobantes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMesesComprobantes.Location = new System.Drawing.Point(80, 5);
+            this.cmbMesesComprobantes.Size = new System.Drawing.Size(130, 23);
+            this.cmbMesesComprobantes.TabIndex = 0;
+            this.cmbAñoComprobantes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAñoComprobantes.Location = new System.Drawing.Point(216, 5);
+            this.cmbAñoComprobantes.Size = new System.Drawing.Size(80, 23);
+            this.cmbAñoComprobantes.TabIndex = 1;
+            this.cmbAñoComprobantes.SelectedIndexChanged += new System.EventHandler(this.cmbAñoComprobantes_SelectedIndexChanged);
+            this.btnRefrescar.Text = "REFRESCAR";
+            this.btnRefrescar.Location = new System.Drawing.Point(304, 4);
+            this.btnRefrescar.Size = new System.Drawing.Size(100, 25);
+            this.btnRefrescar.TabIndex = 2;
+            this.btnRefrescar.Click += new System.EventHandler(this.btnRefrescar_Click);
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.cmbMesesComprobantes);
+            this.panel1.Controls.Add(this.cmbAñoComprobantes);
+            this.panel1.Controls.Add(this.btnRefrescar);
+            //
+            // tcCalculosGeneral: tabPage1 (cálculos) y tpImpresionISR
+            //
+            this.tcCalculosGeneral.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tcCalculosGeneral.TabIndex = 3;
+            this.tcCalculosGeneral.Controls.Add(this.tabPage1);
+            this.tcCalculosGeneral.Controls.Add(this.tpImpresionISR);
+            this.tabPage1.Text = "CÁLCULO DE ISR";
+            this.tabPage1.Controls.Add(this.tcCalculosISR);
+            this.tabPage1.Controls.Add(this.flowLayoutPanel28);
+            this.tpImpresionISR.Text = "IMPRESIÓN";
+            this.tpImpresionISR.Controls.Add(this.tcCalculosISRimpresion);
+            this.tcCalculosISRimpresion.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tcCalculosISRimpresion.Controls.Add(this.tpImpresionCalculoISR);
+            this.tpImpresionCalculoISR.Text = "CÁLCULO ISR RESICO";
+            this.tpImpresionCalculoISR.Controls.Add(this.rvCalculoISR);
+            this.rvCalculoISR.Dock = System.Windows.Forms.DockStyle.Fill;
+            //
+            // flowLayoutPanel28: tiras de emitidos (flpTotalesTodos) y recibidos (flpRecibidosMensual) del periodo
+            //
+            this.flowLayoutPanel28.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flowLayoutPanel28.AutoSize = true;
+            this.flowLayoutPanel28.Controls.Add(this.flpTotalesTodos);
+            this.flowLayoutPanel28.Controls.Add(this.flpRecibidosMensual);
+            this.Seccion(this.flpTotalesTodos, this.label11, "EMITIDOS DEL PERIODO");
+            this.Tira(this.flpTotalesTodos, this.toolStrip1, "PUE", new[] { this.toolStripLabel3, this.toolStripLabel4, this.toolStripLabel17, this.toolStripLabel1, this.toolStripLabel2 },
+                new[] { this.tstxtNumPUE, this.tstxtSubtotalPUE, this.tstxtIvaPUE, this.tstxtRetencionesPUE, this.tstxtImportePUE });
+            this.Tira(this.flpTotalesTodos, this.toolStrip2, "CP", new[] { this.toolStripLabel5, this.toolStripLabel6, this.toolStripLabel7, this.toolStripLabel18, this.toolStripLabel8 },
+                new[] { this.tstxtNumCP, this.tstxtSubtotalCP, this.tstxtIvaCP, this.tstxtRetencionesCP, this.tstxtImporteCP });
+            this.Tira(this.flpTotalesTodos, this.toolStrip5, "EGRESOS", new[] { this.toolStripLabel20, this.toolStripLabel21, this.toolStripLabel22, this.toolStripLabel23, this.toolStripLabel24 },
+                new[] { this.tstxtNumEg, this.tstxtSubtotalEg, this.tstxtIvaEg, this.tstxtRetencionesEg, this.tstxtImporteEg });
+            this.Tira(this.flpTotalesTodos, this.toolStrip3, "TOTAL", new[] { this.toolStripLabel9, this.toolStripLabel10, this.toolStripLabel11, this.toolStripLabel19, this.toolStripLabel12 },
+                new[] { this.tstxtNumTotal, this.tstxtSubtotalTotal, this.tstxtIvaTotal, this.tstxtRetencionesTotal, this.tstxtImporteTotal });
+            this.Seccion(this.flpRecibidosMensual, this.label21, "RECIBIDOS DEL PERIODO");
+            this.Tira(this.flpRecibidosMensual, this.toolStrip9, "PUE", new[] { this.toolStripLabel41, this.toolStripLabel42, this.toolStripLabel43, this.toolStripLabel44, this.toolStripLabel45 },
+                new[] { this.tstxtNumPUEe, this.tstxtSubtotalPUEe, this.tstxtIvaPUEe, this.tstxtRetencionesPUEe, this.tstxtImportePUEe });
+            this.Tira(this.flpRecibidosMensual, this.toolStrip10, "CP", new[] { this.toolStripLabel46, this.toolStripLabel47, this.toolStripLabel48, this.toolStripLabel49, this.toolStripLabel50 },
+                new[] { this.tstxtNumCPe, this.tstxtSubtotalCPe, this.tstxtIvaCPe, this.tstxtRetencionesCPe, this.tstxtImporteCPe });
+            this.Tira(this.flpRecibidosMensual, this.toolStrip11, "EGRESOS", new[] { this.toolStripLabel51, this.toolStripLabel52, this.toolStripLabel53, this.toolStripLabel54, this.toolStripLabel55 },
+                new[] { this.tstxtNumEge, this.tstxtSubtotalEge, this.tstxtIvaEge, this.tstxtRetencionesEge, this.tstxtImporteEge });
+            this.Tira(this.flpRecibidosMensual, this.toolStrip12, "ND", new[] { this.toolStripLabel56, this.toolStripLabel57, this.toolStripLabel58, this.toolStripLabel59, this.toolStripLabel60 },
+                new[] { this.tstxtNumNDe, this.tstxtSubtotalNDe, this.tstxtIvaNDe, this.tstxtRetencionesNDe, this.tstxtImporteNDe });
+            this.Tira(this.flpRecibidosMensual, this.toolStrip13, "TOTAL", new[] { this.toolStripLabel61, this.toolStripLabel62, this.toolStripLabel63, this.toolStripLabel64, this.toolStripLabel65 },
+                new[] { this.tstxtNumTotale, this.tstxtSubtotalTotale, this.tstxtIvaTotale, this.tstxtRetencionesTotale, this.tstxtImporteTotale });
+            //
+            // tcCalculosISR: RESICO PF, actividad empresarial, RESICO PM, RIF, arrendamiento
+            //
+            this.tcCalculosISR.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tcCalculosISR.Controls.Add(this.tpResicoPF);
+            this.tcCalculosISR.Controls.Add(this.tpActividadEmpresarial);
+            this.tcCalculosISR.Controls.Add(this.tpResicoPM);
+            this.tcCalculosISR.Controls.Add(this.tpRIF);
+            this.tcCalculosISR.Controls.Add(this.tabPage2);
+            this.tpResicoPF.Text = "RESICO PERSONA FÍSICA";
+            this.tpActividadEmpresarial.Text = "ACTIVIDAD EMPRESARIAL";
+            this.tpResicoPM.Text = "RESICO PERSONA MORAL";
+            this.tpRIF.Text = "RIF";
+            this.tabPage2.Text = "ARRENDAMIENTO";
+            //
+            // tpResicoPF
+            //
+            this.Pagina(this.tpResicoPF, this.flowLayoutPanel13);
+            this.flowLayoutPanel13.Controls.Add(this.flpCalculoIsrMensual);
+            this.flowLayoutPanel13.Controls.Add(this.flowLayoutPanel2);
+            this.flowLayoutPanel13.Controls.Add(this.flpEmitidosAnual);
+            this.Seccion(this.flpCalculoIsrMensual, this.lbTituloISRresicoMensual, "CÁLCULO DE ISR RESICO PERSONA FÍSICA MENSUAL");
+            this.Fila(this.flpCalculoIsrMensual, this.flowLayoutPanel6, this.label6, "INGRESOS COBRADOS DEL MES:", false, this.txtIngresosCobrados);
+            this.Fila(this.flpCalculoIsrMensual, this.flowLayoutPanel1, this.label2, "(x) PORCENTAJE DE TABLA MENSUAL:", false, this.txtPorcentajeTablaMensual);
+            this.Fila(this.flpCalculoIsrMensual, this.flowLayoutPanel3, this.label4, "(=) ISR DETERMINADO:", false, this.txtISRDeterminado);
+            this.Fila(this.flpCalculoIsrMensual, this.flowLayoutPanel4, this.label5, "(-) ISR RETENIDO:", false, this.txtISRRetenido);
+            this.Fila(this.flpCalculoIsrMensual, this.flowLayoutPanel7, null, "(=) ISR POR PAGAR:", false, this.txtISRporPagar);
+            this.Seccion(this.flowLayoutPanel2, this.lbTituloISRresicoAnual, "CÁLCULO DE ISR RESICO PERSONA FÍSICA ANUAL");
+            this.Fila(this.flowLayoutPanel2, this.flowLayoutPanel5, this.label9, "INGRESOS COBRADOS EN EL AÑO:", false, this.txtTotalIngresosAnual);
+            this.Fila(this.flowLayoutPanel2, this.flowLayoutPanel8, this.label10, "(x) PORCENTAJE DE TABLA ANUAL:", false, this.txtPorcentajeTablaAnual);
+            this.Fila(this.flowLayoutPanel2, this.flowLayoutPanel9, this.label12, "(=) ISR DETERMINADO:", false, this.txtISRDeterminadoAnual);
+            this.Fila(this.flowLayoutPanel2, this.flowLayoutPanel10, this.label13, "(-) ISR RETENIDO:", false, this.txtISRRetenidoAnual);
+            this.Fila(this.flowLayoutPanel2, null, this.label17, "(-) PAGOS PROVISIONALES EFECTUADOS:", true, this.txtPagosProvisionalesCaptura);
+            this.Fila(this.flowLayoutPanel2, this.flowLayoutPanel12, this.lbIsrPorPagarAfavor, "(=) ISR POR PAGAR:", false, this.txtISRporPagarAnual);
+            this.Seccion(this.flpEmitidosAnual, this.label16, "EMITIDOS DEL AÑO");
+            this.Tira(this.flpEmitidosAnual, this.toolStrip4, "PUE", new[] { this.toolStripLabel13, this.toolStripLabel14, this.toolStripLabel15, this.toolStripLabel16, this.toolStripLabel25 },
+                new[] { this.tstxtNumPUEAnual, this.tstxtSubtotalPUEAnual, this.tstxtIvaPUEAnual, this.tstxtRetencionesPUEAnual, this.toolStripTextBox1 });
+            this.Tira(this.flpEmitidosAnual, this.toolStrip6, "CP", new[] { this.toolStripLabel26, this.toolStripLabel27, this.toolStripLabel28, this.toolStripLabel29, this.toolStripLabel30 },
+                new[] { this.tstxtNumCPAnual, this.tstxtSubtotalCPAnual, this.tstxtIvaCPAnual, this.tstxtRetencionesCPAnual, this.toolStripTextBox2 });
+            this.Tira(this.flpEmitidosAnual, this.toolStrip7, "EGRESOS", new[] { this.toolStripLabel31, this.toolStripLabel32, this.toolStripLabel33, this.toolStripLabel34, this.toolStripLabel35 },
+                new[] { this.tstxtNumEgAnual, this.tstxtSubtotalEgAnual, this.tstxtIvaEgAnual, this.tstxtRetencionesEgAnual, this.toolStripTextBox3 });
+            this.Tira(this.flpEmitidosAnual, this.toolStrip8, "TOTAL", new[] { this.toolStripLabel36, this.toolStripLabel37, this.toolStripLabel38, this.toolStripLabel39, this.toolStripLabel40 },
+                new[] { this.tstxtNumTotalAnual, this.tstxtSubtotalTotalAnual, this.tstxtIvaTotalAnual, this.tstxtRetencionesTotalAnual, this.toolStripTextBox4 });
+            //
+            // tpActividadEmpresarial
+            //
+            this.Pagina(this.tpActividadEmpresarial, this.flpCalculoIsrAE);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel23, this.label18, "INGRESOS COBRADOS DEL MES:", false, this.txtIngresosCobradosAE);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel24, this.label19, "(+) INGRESOS COBRADOS DE MESES ANTERIORES:", false, this.txtIngresosCobradosMesesAnterioresAE);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel106, this.label48, "(+) OTROS INGRESOS ACUMULABLES:", true, this.txtOtrosIngresosAcumulablesAE);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel107, this.label80, "(-) INGRESOS COBRADOS NO ACUMULABLES:", true, this.txtIngresosCobradosNoAcumulablesAE);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel25, this.label20, "(=) INGRESOS COBRADOS ACUMULADOS / GUARDADO:", false, this.txtIngresosCobradosAcumuladosAE, this.txtIngresosCobradosAcumuladosGuardadoAE);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel34, this.label23, "DEDUCCIONES CFDI PUE Y CP:", false, this.txtDeduccionesPueCP);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel14, this.label25, "(+) DEDUCCIONES DE NÓMINA:", false, this.txtDeduccionesNomina);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel41, this.label33, "(+) DEDUCCIONES SIN CFDI:", true, this.txtDeduccionesSinCFDI);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel43, this.label35, "(+) DEDUCCIONES POR PAGO:", true, this.txtDeduccionesPorPago);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel108, this.label81, "(-) OTROS GASTOS PAGADOS NO DEDUCIBLES:", true, this.txtOtrosGastosPagadosNoDeduciblesAE);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel44, this.label36, "(=) DEDUCCIONES PAGADAS / GUARDADO:", false, this.txtDeduccionesPagadas, this.txtDeduccionesPagadasGuardado);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel47, this.label37, "DEDUCCIONES PAGADAS DEL MES:", false, this.txtDeduccionesPagadasDelMes, this.txtMesDeduccionesPagadas);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel48, this.label38, "(+) DEDUCCIONES PAGADAS DE MESES ANTERIORES:", false, this.txtDeduccionesPagadasMesesAnteriores, this.txtMesesDeduccionesPagadasMesesAnteriores);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel49, this.label39, "(=) DEDUCCIONES PAGADAS ACUMULADAS:", false, this.txtDeduccionesPagadasAcumuladas);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel51, this.label40, "(-) PERDIDAS FISCALES DE AMORTIZAR:", true, this.txtPerdidasFiscalesAmortizar);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel53, this.label41, "(-) PTU PAGADA EN EL EJERCICIO:", true, this.txtPTUpagada);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel55, this.label42, "(=) BASE PARA ISR:", false, this.txtBaseISR);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel58, this.label44, "ISR CAUSADO:", false, this.txtISRcausado);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel59, this.label45, "(-) ISR RETENIDO ACUMULADO:", false, this.txtISRretenidoAcumulado);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel60, this.label46, "(-) PAGOS PROVISIONALES ANTERIORES:", true, this.txtPagoProvisionalAnteriores);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel61, this.label47, "(=) ISR A CARGO:", false, this.txtISRaCargo);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel40, this.label32, "NÓMINA EN BASE A:", false, this.rdoEnBaseFechaFactura, this.rdoEnBaseFechaPago, this.rdoEnBaseFechaDevengada);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel35, this.label27, "TOTAL PERCEPCIONES EXENTAS:", false, this.txtTotalPercepcionesExentas);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel37, this.label29, "(x) PORCENTAJE DEDUCIBLE:", false, this.cmbPorcentajeDeducible);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel38, this.label30, "(=) PERCEPCIONES EXENTAS DEDUCIBLES:", false, this.txtPercepcionesExentas);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel36, this.label28, "(+) TOTAL PERCEPCIONES GRAVADAS:", false, this.txtTotalPercepcionesGravadas);
+            this.Fila(this.flpCalculoIsrAE, this.flowLayoutPanel39, this.label31, "(=) NÓMINA DEDUCIBLE:", false, this.txtTotalPercepcionesExentasGravadas);
+            this.gvNominas.AllowUserToAddRows = false;
+            this.gvNominas.AutoGenerateColumns = false;
+            this.gvNominas.ReadOnly = true;
+            this.gvNominas.RowHeadersVisible = false;
+            this.gvNominas.Size = new System.Drawing.Size(640, 170);
+            this.gvNominas.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn31, this.dataGridViewTextBoxColumn32, this.dataGridViewTextBoxColumn33,
+                this.dataGridViewTextBoxColumn34, this.dataGridViewTextBoxColumn35, this.dataGridViewTextBoxColumn39, this.TotalPercepciones, this.TotalDeducciones, this.dataGridViewTextBoxColumn40 });
+            this.Columna(this.dataGridViewTextBoxColumn31, "Fecha", "FECHA", "d");
+            this.Columna(this.dataGridViewTextBoxColumn32, "FechaPago", "FECHA PAGO", "d");
+            this.Columna(this.dataGridViewTextBoxColumn33, "UUID", "UUID", "");
+            this.Columna(this.dataGridViewTextBoxColumn34, "Nombre", "NOMBRE", "");
+            this.Columna(this.dataGridViewTextBoxColumn35, "PercepcionesExentas", "EXENTO", "N2");
+            this.Columna(this.dataGridViewTextBoxColumn39, "PercepcionesGravadas", "GRAVADO", "N2");
+            this.Columna(this.TotalPercepciones, "TotalPercepciones", "PERCEPCIONES", "N2");
+            this.Columna(this.TotalDeducciones, "TotalDeducciones", "DEDUCCIONES", "N2");
+            this.Columna(this.dataGridViewTextBoxColumn40, "Total", "TOTAL", "N2");
+            this.flpCalculoIsrAE.Controls.Add(this.gvNominas);
+            //
+            // tpResicoPM
+            //
+            this.Pagina(this.tpResicoPM, this.flowLayoutPanel62);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel63, this.label49, "INGRESOS COBRADOS DEL MES:", false, this.txtIngresosCobradosRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel64, this.label50, "(+) INGRESOS COBRADOS DE MESES ANTERIORES:", false, this.txtIngresosCobradosMesesAnterioresRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel45, this.label7, "(+) OTROS INGRESOS ACUMULABLES:", true, this.txtOtrosIngresosAcumulablesRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel99, this.label77, "(-) REP DE CFDI ACUMULADOS EN 2021 Y ANTERIORES:", true, this.txtREPacumuladosEjercicios2021anteriores);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel104, this.label14, "(-) INGRESOS COBRADOS NO ACUMULABLES:", true, this.txtIngresosCobradosNoAcumulablesRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel65, this.label51, "(=) INGRESOS COBRADOS ACUMULADOS / GUARDADO:", false, this.txtIngresosCobradosAcumuladosRPM, this.txtIngresosCobradosAcumuladosGuardadoRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel84, this.label64, "DEDUCCIONES CFDI PUE Y CP:", false, this.txtDeduccionesPueCpRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel85, this.label65, "(+) DEDUCCIONES DE NÓMINA:", false, this.txtDeduccionesNominaRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel86, this.label66, "(+) DEDUCCIONES SIN CFDI:", true, this.txtDeduccionesSinCfdiRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel87, this.label67, "(+) DEDUCCIONES POR PAGO:", true, this.txtDeduccionesPorPagoRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel105, this.label15, "(-) OTROS GASTOS PAGADOS NO DEDUCIBLES:", true, this.txtOtrosGastosPagadosNoDeduciblesRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel88, this.label68, "(=) DEDUCCIONES PAGADAS / GUARDADO:", false, this.txtDeduccionesPagadasRPM, this.txtDeduccionesPagadasGuardadoRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel67, this.label52, "DEDUCCIONES PAGADAS DEL MES:", false, this.txtDeduccionesPagadasDelMesRPM, this.txtMesDeduccionesPagadasRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel68, this.label53, "(+) DEDUCCIONES PAGADAS DE MESES ANTERIORES:", false, this.txtDeduccionesPagadasMesesAnterioresRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel69, this.label54, "(=) DEDUCCIONES PAGADAS ACUMULADAS:", false, this.txtDeduccionesPagadasAcumuladasRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel71, this.label55, "(-) PERDIDAS FISCALES DE AMORTIZAR:", true, this.txtPerdidasFiscalesAmortizarRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel73, this.label56, "(-) PTU PAGADA EN EL EJERCICIO:", true, this.txtPTUpagadaRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel75, this.label57, "(=) BASE PARA ISR:", false, this.txtBaseIsrRPM);
+            this.Fila(this.flowLayoutPanel62, null, null, "(x) TASA DE ISR:", false, this.cmbTasaIsrRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel78, this.label59, "ISR CAUSADO:", false, this.txtISRcausadoRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel79, this.label60, "(-) ISR RETENIDO ACUMULADO:", false, this.txtISRretenidoAcumuladoRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel80, this.label61, "(-) PAGOS PROVISIONALES ANTERIORES:", true, this.txtPagoProvisionalAnterioresRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel81, this.label62, "(=) ISR A CARGO:", false, this.txtISRaCargoRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel92, this.label70, "NÓMINA EN BASE A:", false, this.rdoEnBaseFechaFacturaRPM, this.rdoEnBaseFechaPagoRPM, this.rdoEnBaseFechaDevengadaRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel93, this.label71, "TOTAL PERCEPCIONES EXENTAS:", false, this.txtTotalPercepcionesExentasRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel94, this.label72, "(x) PORCENTAJE DEDUCIBLE:", false, this.cmbPorcentajeDeducibleRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel95, this.label73, "(=) PERCEPCIONES EXENTAS DEDUCIBLES:", false, this.txtPercepcionesExentasRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel96, this.label74, "(+) TOTAL PERCEPCIONES GRAVADAS:", false, this.txtTotalPercepcionesGravadasRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel97, this.label75, "(=) NÓMINA DEDUCIBLE:", false, this.txtTotalPercepcionesExentasGravadasRPM);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel100, this.label78, "(-) NÓMINA NO DEDUCIBLE:", true, this.txtNominaNoDeducible);
+            this.Fila(this.flowLayoutPanel62, this.flowLayoutPanel101, this.label79, "(=) DEDUCCIONES FISCALES DE NÓMINA:", false, this.txtDeduccionesFiscalesNominaRPM);
+            //
+            // tpRIF
+            //
+            this.Pagina(this.tpRIF, this.flowLayoutPanel110);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel111, this.label83, "INGRESOS COBRADOS DEL PERIODO:", false, this.txtIngresosCobradosRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel113, this.label85, "(+) OTROS INGRESOS ACUMULABLES:", true, this.txtOtrosIngresosAcumulablesRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel114, this.label86, "(-) INGRESOS COBRADOS NO ACUMULABLES:", true, this.txtIngresosCobradosNoAcumulablesRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel115, this.label87, "(=) INGRESOS COBRADOS ACUMULADOS / GUARDADO:", false, this.txtIngresosCobradosAcumuladosRIF, this.txtIngresosCobradosAcumuladosGuardadoRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel134, this.label100, "DEDUCCIONES CFDI PUE Y CP:", false, this.txtDeduccionesPueCpRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel135, this.label101, "(+) DEDUCCIONES DE NÓMINA:", false, this.txtDeduccionesNominaRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel136, this.label102, "(+) DEDUCCIONES SIN CFDI:", true, this.txtDeduccionesSinCFDiRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel137, this.label103, "(+) DEDUCCIONES POR PAGO:", true, this.txtDeduccionesPorPagoRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel138, this.label104, "(-) OTROS GASTOS PAGADOS NO DEDUCIBLES:", true, this.txtOtrosGastosPagadosNoDeduciblesRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel139, this.label105, "(=) DEDUCCIONES PAGADAS / GUARDADO:", false, this.txtDeduccionesPagadasRIF, this.txtDeduccionesPagadasGuardadoRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel117, this.label88, "DEDUCCIONES PAGADAS DEL PERIODO:", false, this.txtDeduccionesPagadasDelMesRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel123, this.label92, "PTU PAGADA EN EL EJERCICIO:", true, this.txtPTUpagadaRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel119, this.label90, "GASTOS MAYORES A INGRESOS DEL PERIODO:", false, this.txtGastosMayoresAingresos);
+            this.Fila(this.flowLayoutPanel110, null, this.label84, "GASTOS MAYORES A INGRESOS PERIODOS ANT.:", true, this.txtGastosMayoresAIngresosPeriodosAnteriores);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel125, this.label93, "(=) UTILIDAD:", false, this.txtUtilidad);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel128, this.label95, "ISR CAUSADO:", false, this.txtISRcausadoRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel112, this.label89, "(x) PORCENTAJE DE REDUCCIÓN:", false, this.cmbPorcentajeReduccionRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel118, this.label91, "ISR REDUCIDO:", false, this.txtIsrReducido);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel131, this.label98, "ISR A CARGO:", false, this.txtISRaCargoRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel129, this.label96, "(-) ISR RETENIDO ACUMULADO:", false, this.txtISRretenidoAcumuladoRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel122, this.label97, "(=) ISR POR PAGAR:", false, this.txtIsrPorPagarRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel142, this.label107, "NÓMINA EN BASE A:", false, this.rdoEnBaseFechaFacturaRIF, this.rdoEnBaseFechaPagoRIF, this.rdoEnBaseFechaDevengadaRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel143, this.label108, "TOTAL PERCEPCIONES EXENTAS:", false, this.txtTotalPercepcionesExentasRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel144, this.label109, "(x) PORCENTAJE DEDUCIBLE:", false, this.cmbPorcentajeDeducibleRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel145, this.label110, "(=) PERCEPCIONES EXENTAS DEDUCIBLES:", false, this.txtPercepcionesExentasRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel146, this.label111, "(+) TOTAL PERCEPCIONES GRAVADAS:", false, this.txtTotalPercepcionesGravadasRIF);
+            this.Fila(this.flowLayoutPanel110, this.flowLayoutPanel148, this.label113, "(=) NÓMINA DEDUCIBLE:", false, this.txtTotalPercepcionesExentasGravadasRIF);
+            //
+            // tabPage2: arrendamiento
+            //
+            this.Pagina(this.tabPage2, this.flowLayoutPanel149);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel150, this.label114, "INGRESOS COBRADOS DEL PERIODO:", false, this.txtIngresosCobradosPeriodoAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel151, this.label115, "(+) OTROS INGRESOS ACUMULABLES:", true, this.txtOtrosIngresosAcumulablesAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel152, this.label116, "(-) INGRESOS COBRADOS NO ACUMULABLES:", true, this.txtIngresosCobradosNoAcumulablesAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel153, this.label117, "(=) INGRESOS COBRADOS ACUMULADOS / GUARDADO:", false, this.txtIngresosCobradosAcumuladosAR, this.txtIngresosCobradosAcumuladosGuardadoAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel155, this.label118, "DEDUCCIÓN OPCIONAL:", false, this.cmbDeduccionOpcionalAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel166, null, "DEDUCCIÓN OPCIONAL (CIEGA 35%):", false, this.txtDeduccionesOpcional);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel156, this.label119, "PREDIAL:", true, this.txtPredialAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel183, this.label142, "TOTAL DEDUCCIONES DEL PERIODO:", false, this.txtTotalDeduccionesPeriodoAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel159, this.label121, "(=) BASE:", false, this.txtBaseAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel162, this.label123, "ISR CAUSADO:", false, this.txtISRCausadoAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel164, this.label125, "(-) ISR RETENIDO DEL PERIODO:", false, this.txtISRRetenidoPeriodoAR);
+            this.Fila(this.flowLayoutPanel149, this.flowLayoutPanel165, this.label126, "(=) ISR A CARGO:", false, this.txtISRaCargoAR);
+            //
+            // Combos: elementos en el orden de sus Id, desde 1
+            //
+            this.cmbPorcentajeDeducible.Items.AddRange(new object[] { "53%", "47%" });
+            this.cmbPorcentajeDeducibleRPM.Items.AddRange(new object[] { "53%", "47%" });
+            this.cmbPorcentajeDeducibleRIF.Items.AddRange(new object[] { "53%", "47%" });
+            this.cmbTasaIsrRPM.Items.AddRange(new object[] { "30%" });
+            this.cmbPorcentajeReduccionRIF.Items.AddRange(new object[] { "100%", "90%", "80%", "70%", "60%", "50%", "40%", "30%", "20%", "10%" });
+            this.cmbDeduccionOpcionalAR.Items.AddRange(new object[] { "CIEGA 35%", "SIN DEDUCCIÓN OPCIONAL" });
+            this.cmbPorcentajeDeducible.SelectedIndex = 0;
+            this.cmbPorcentajeDeducibleRPM.SelectedIndex = 0;
+            this.cmbPorcentajeDeducibleRIF.SelectedIndex = 0;
+            this.cmbTasaIsrRPM.SelectedIndex = 0;
+            this.cmbPorcentajeReduccionRIF.SelectedIndex = 0;
+            this.cmbDeduccionOpcionalAR.SelectedIndex = 0;
+            this.rdoEnBaseFechaFactura.Text = "FACTURA";
+            this.rdoEnBaseFechaPago.Text = "PAGO";
+            this.rdoEnBaseFechaDevengada.Text = "DEVENGADA";
+            this.rdoEnBaseFechaFacturaRPM.Text = "FACTURA";
+            this.rdoEnBaseFechaPagoRPM.Text = "PAGO";
+            this.rdoEnBaseFechaDevengadaRPM.Text = "DEVENGADA";
+            this.rdoEnBaseFechaFacturaRIF.Text = "FACTURA";
+            this.rdoEnBaseFechaPagoRIF.Text = "PAGO";
+            this.rdoEnBaseFechaDevengadaRIF.Text = "DEVENGADA";
+            this.rdoEnBaseFechaFactura.Checked = true;
+            this.rdoEnBaseFechaFacturaRPM.Checked = true;
+            this.rdoEnBaseFechaFacturaRIF.Checked = true;
+            //
+            // CalculoISR
+            //
+            this.ClientSize = new System.Drawing.Size(1480, 900);
+            this.Controls.Add(this.tcCalculosGeneral);
+            this.Controls.Add(this.panel1);
+            this.Name = "CalculoISR";
+            this.Text = "CÁLCULO DE ISR";
+            this.Load += new System.EventHandler(this.CalculoISR_Load);
+            this.ResumeLayout(false);
+        }
+        #endregion
+
+        #region Ayudas del diseño
+        /// <summary>
+        /// Contenedor de una pestaña: filas de arriba hacia abajo que pasan a la siguiente columna.
+        /// </summary>
+        private void Pagina(System.Windows.Forms.TabPage Pagina, System.Windows.Forms.FlowLayoutPanel Contenedor)
+        {
+            Contenedor.Dock = System.Windows.Forms.DockStyle.Fill;
+            Contenedor.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            Contenedor.AutoScroll = true;
+            Pagina.Controls.Add(Contenedor);
+        }
+
+        private void Seccion(System.Windows.Forms.FlowLayoutPanel Panel, System.Windows.Forms.Label Titulo, string Texto)
+        {
+            Panel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            Panel.WrapContents = false;
+            Panel.AutoSize = true;
+            Panel.Margin = new System.Windows.Forms.Padding(3, 3, 12, 3);
+            Titulo = Titulo ?? new System.Windows.Forms.Label();
+            Titulo.Text = Texto;
+            Titulo.AutoSize = true;
+            Titulo.Font = new System.Drawing.Font(this.Font, System.Drawing.FontStyle.Bold);
+            Panel.Controls.Add(Titulo);
+        }
+
+        /// <summary>
+        /// Una fila: etiqueta y cajas; sólo la primera caja de una fila de captura es editable.
+        /// </summary>
+        private void Fila(System.Windows.Forms.FlowLayoutPanel Contenedor, System.Windows.Forms.FlowLayoutPanel Panel, System.Windows.Forms.Label Etiqueta, string Texto, bool Captura, params System.Windows.Forms.Control[] Cajas)
+        {
+            Panel = Panel ?? new System.Windows.Forms.FlowLayoutPanel();
+            Etiqueta = Etiqueta ?? new System.Windows.Forms.Label();
+            Panel.AutoSize = true;
+            Panel.WrapContents = false;
+            Panel.Margin = new System.Windows.Forms.Padding(0);
+            Etiqueta.Text = Texto;
+            Etiqueta.Size = new System.Drawing.Size(320, 24);
+            Etiqueta.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            Panel.Controls.Add(Etiqueta);
+            foreach (System.Windows.Forms.Control Caja in Cajas)
+            {
+                if (Caja is System.Windows.Forms.TextBox)
+                {
+                    ((System.Windows.Forms.TextBox)Caja).ReadOnly = !Captura || Caja != Cajas[0];
+                    ((System.Windows.Forms.TextBox)Caja).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    Caja.Width = Caja == Cajas[0] ? 120 : 100;
+                }
+                else if (Caja is System.Windows.Forms.ComboBox)
+                {
+                    ((System.Windows.Forms.ComboBox)Caja).DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+                    Caja.Width = 180;
+                }
+                else
+                    Caja.AutoSize = true;
+                Panel.Controls.Add(Caja);
+            }
+            Contenedor.Controls.Add(Panel);
+        }
+
+        /// <summary>
+        /// Tira de un grupo de comprobantes: número, subtotal, IVA, ISR retenido e importe.
+        /// </summary>
+        private void Tira(System.Windows.Forms.FlowLayoutPanel Contenedor, System.Windows.Forms.ToolStrip Tira, string Titulo, System.Windows.Forms.ToolStripLabel[] Etiquetas, System.Windows.Forms.ToolStripTextBox[] Cajas)
+        {
+            string[] Textos = { Titulo, "SUBTOTAL", "IVA", "ISR RET.", "IMPORTE" };
+            Tira.Dock = System.Windows.Forms.DockStyle.None;
+            Tira.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            Tira.CanOverflow = false;
+            Tira.Font = this.Font;
+            for (int i = 0; i < Cajas.Length; i++)
+            {
+                Etiquetas[i].Text = Textos[i];
+                Cajas[i].ReadOnly = true;
+                Cajas[i].TextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                Cajas[i].BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+                Cajas[i].TextBox.MinimumSize = new System.Drawing.Size(i == 0 ? 36 : 92, 0);
+                Tira.Items.Add(Etiquetas[i]);
+                Tira.Items.Add(Cajas[i]);
+            }
+            Etiquetas[0].AutoSize = false;
+            Etiquetas[0].Size = new System.Drawing.Size(70, 20);
+            Contenedor.Controls.Add(Tira);
+        }
+
+        private void Columna(System.Windows.Forms.DataGridViewTextBoxColumn Columna, string Propiedad, string Encabezado, string Formato)
+        {
+            Columna.DataPropertyName = Propiedad;
+            Columna.HeaderText = Encabezado;
+            Columna.DefaultCellStyle.Format = Formato;
+            Columna.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+        }
+        #endregion
     }
 }
