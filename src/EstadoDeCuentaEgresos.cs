@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using LeeXMLNegocio;
 using LeeXMLEntidades;
 using System.Linq;
-using LinqToExcel;
 using Microsoft.Reporting.WinForms;
 using LeeXML.Properties;
 using System.Xml.Serialization;
@@ -15,6 +14,73 @@ namespace LeeXML.Pantallas
 {
     public partial class EstadoDeCuentaEgresos : FormBase
     {
+        private bool BancosCargados = false;
+
+        public EstadoDeCuentaEgresos()
+        {
+            InitializeComponent();
+        }
+
+        private void EstadoDeCuentaEgresos_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                CargaEjercicios(cmbAñoComprobantes);
+                CargaMeses(cmbMesesComprobantes, ConvierteTextoAInteger(cmbAñoComprobantes.Text));
+
+                List<EntCatalogoGenerico> ListaBancos = new BusEmpresas().ObtieneBancos(Program.EmpresaSeleccionada.Id);
+                cmbBancos.DisplayMember = "Descripcion";
+                cmbBancos.DataSource = ListaBancos;
+                cmbBancoFiltro.DisplayMember = "Descripcion";
+                cmbBancoFiltro.DataSource = new List<EntCatalogoGenerico>(ListaBancos);
+                BancosCargados = true;
+            }
+            catch (Exception ex)
+            {
+                MuestraExcepcion(ex);
+            }
+        }
+
+        /// <summary>
+        /// Guarda el retiro y un detalle por comprobante relacionado; a cada comprobante le suma el pago y el depósito,
+        /// verifica si quedó depositado y lo marca como relacionado. Es el inverso de btnEliminaDeposito_Click.
+        /// </summary>
+        private void AgregarEstadoDeCuentaEgresos(EntEstadoDeCuenta Egreso)
+        {
+            BusFacturas BusF = new BusFacturas();
+            int EstadoDeCuentaId = BusF.AgregaEstadoDeCuentaEgresos(Egreso);
+            foreach (EntFactura Factura in Egreso.ListaComprobantes)
+            {
+                BusF.AgregaEstadoDeCuentaDetalleEgresos(EstadoDeCuentaId, Factura);
+                if (Factura.Id == 0) //Anticipo o resto del retiro sin comprobante
+                    continue;
+                if (Factura.TipoComprobanteId == 4 || Factura.TipoComprobanteId == 2)
+                {
+                    BusF.AumentaPagoComprobanteFiscal(Factura.Id, Factura.Pago);
+                    BusF.ActualizaComprobanteFiscalTipoRelacion(Factura.Id, 1);
+                    BusF.AumentaDepositoComprobanteFiscal(Factura.Id, Factura.Pago);
+                    BusF.VerificaComprobanteFiscalDepositado(Factura.Id);
+                }
+                else
+                {
+                    BusF.AumentaPagoComprobanteFiscalEgresos(Factura.Id, Factura.Pago);
+                    BusF.AumentaDepositoComprobanteFiscalEgresos(Factura.Id, Factura.Pago);
+                    BusF.VerificaComprobanteFiscalDepositadoEgresos(Factura.Id);
+                    BusF.ActualizaComprobanteFiscalTipoRelacionEgresos(Factura.Id, 1);
+                }
+            }
+        }
+
+        private void CargaCFDIsinRelacionarEgresos(EntEmpresa Empresa, DateTime FechaDesde, DateTime FechaHasta)
+        {
+            gvCFDIsSinRelacionar.DataSource = new BusFacturas().ObtieneComprobantesFiscalesSinRelacionarEgresos(Empresa, FechaDesde, FechaHasta);
+        }
+
+        private void CargaEstadoDeCuentasImportadosEgresos(int BancoId, DateTime FechaDesde, DateTime FechaHasta)
+        {
+            gvEstadoDeCuentasImportados.DataSource = new BusFacturas().ObtieneEstadoDeCuentasEgresos(BancoId, FechaDesde, FechaHasta);
+        }
+
         #region Estados de Cuenta
 
         private void gvXMLs_CellClick(object sender, DataGridViewCellEventArgs e)
