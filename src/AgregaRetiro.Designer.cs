@@ -81,6 +81,11 @@ namespace LeeXML.Pantallas
             // gvRetiros
             // 
             this.gvRetiros.AllowUserToAddRows = false;
+            this.gvRetiros.AutoGenerateColumns = false;
+            this.gvRetiros.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Fecha", HeaderText = "Fecha" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Descripcion", HeaderText = "Descripción" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Total", HeaderText = "Total", DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle() { Format = "C2" } }});
             this.gvRetiros.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gvRetiros.Name = "gvRetiros";
             this.gvRetiros.ReadOnly = true;

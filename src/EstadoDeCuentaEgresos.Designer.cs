@@ -297,6 +297,17 @@ namespace LeeXML.Pantallas
             // gvCFDIsSinRelacionar
             // 
             this.gvCFDIsSinRelacionar.AllowUserToAddRows = false;
+            this.gvCFDIsSinRelacionar.AutoGenerateColumns = false;
+            this.gvCFDIsSinRelacionar.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Fecha", HeaderText = "Fecha" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "SerieFactura", HeaderText = "Serie" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "NumeroFactura", HeaderText = "Folio" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "RFC", HeaderText = "RFC" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Nombre", HeaderText = "Nombre" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "FormaPagoId", HeaderText = "Forma de pago" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Total", HeaderText = "Total", DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle() { Format = "C2" } },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Pago", HeaderText = "Pagado", DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle() { Format = "C2" } },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "TipoRelacionId", HeaderText = "Relación" }});
             this.gvCFDIsSinRelacionar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gvCFDIsSinRelacionar.Name = "gvCFDIsSinRelacionar";
             this.gvCFDIsSinRelacionar.ReadOnly = true;
@@ -358,6 +369,14 @@ namespace LeeXML.Pantallas
             // gvEstadoDeCuentasImportados
             // 
             this.gvEstadoDeCuentasImportados.AllowUserToAddRows = false;
+            this.gvEstadoDeCuentasImportados.AutoGenerateColumns = false;
+            this.gvEstadoDeCuentasImportados.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Fecha", HeaderText = "Fecha" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Descripcion", HeaderText = "Descripción" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Total", HeaderText = "Total", DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle() { Format = "C2" } },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "UUID", HeaderText = "UUID" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "NumeroFactura", HeaderText = "Factura" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Nombre", HeaderText = "Nombre" }});
             this.gvEstadoDeCuentasImportados.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gvEstadoDeCuentasImportados.Name = "gvEstadoDeCuentasImportados";
             this.gvEstadoDeCuentasImportados.ReadOnly = true;

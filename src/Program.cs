@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using LeeXML.Pantallas;
 using LeeXMLEntidades;
@@ -19,6 +20,8 @@ namespace LeeXML
         [STAThread]
         public static int Main(string[] args)
         {
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("es-MX");
+            System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -59,6 +59,15 @@ namespace LeeXML.Pantallas
             // gvFacturas
             // 
             this.gvFacturas.AllowUserToAddRows = false;
+            this.gvFacturas.AutoGenerateColumns = false;
+            this.gvFacturas.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Fecha", HeaderText = "Fecha" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "SerieFactura", HeaderText = "Serie" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "NumeroFactura", HeaderText = "Folio" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "RFC", HeaderText = "RFC" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Nombre", HeaderText = "Nombre" },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Total", HeaderText = "Total", DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle() { Format = "C2" } },
+            new System.Windows.Forms.DataGridViewTextBoxColumn() { DataPropertyName = "Pago", HeaderText = "Pagado", DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle() { Format = "C2" } }});
             this.gvFacturas.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gvFacturas.Name = "gvFacturas";
             this.gvFacturas.ReadOnly = true;
