@@ -41,7 +41,13 @@ CREATE TABLE Comprobantes (
     NoDepositado boolean NOT NULL DEFAULT false,
     TipoRelacionId int NOT NULL DEFAULT 0,
     ExcluyeFlujo boolean NOT NULL DEFAULT false,
-    Estatus int NOT NULL DEFAULT 1                  -- 1 vigente
+    Estatus int NOT NULL DEFAULT 1,                 -- 1 vigente
+    -- Nómina (TipoComprobanteId 4): percepciones y fecha final del periodo pagado (fecha devengada).
+    TotalPercepciones numeric(18,2) NOT NULL DEFAULT 0,
+    TotalDeducciones numeric(18,2) NOT NULL DEFAULT 0,
+    PercepcionesExentas numeric(18,2) NOT NULL DEFAULT 0,
+    PercepcionesGravadas numeric(18,2) NOT NULL DEFAULT 0,
+    FechaFinalPago date
 );
 
 CREATE TABLE TiposMovimientoEgresos (
@@ -80,14 +86,6 @@ CREATE TABLE EstadoDeCuentaEgresosDetalles (
 );
 
 -- ===== Cálculo de ISR (CalculoISR) =====
-
--- Nómina emitida (TipoComprobanteId 4): percepciones y fecha final del periodo pagado (fecha devengada).
-ALTER TABLE Comprobantes
-    ADD COLUMN TotalPercepciones numeric(18,2) NOT NULL DEFAULT 0,
-    ADD COLUMN TotalDeducciones numeric(18,2) NOT NULL DEFAULT 0,
-    ADD COLUMN PercepcionesExentas numeric(18,2) NOT NULL DEFAULT 0,
-    ADD COLUMN PercepcionesGravadas numeric(18,2) NOT NULL DEFAULT 0,
-    ADD COLUMN FechaFinalPago date;
 
 -- Tarifas de ISR. TipoRegimenId/TipoPeriodoId: (1,1) RESICO PF mensual, (1,2) RESICO PF anual (tasa sobre el total),
 -- (2,1) tarifa mensual del art. 96 LISR, (3,2) tarifa bimestral del RIF. Ejercicio: primer ejercicio en que aplica la fila.
