@@ -3,7 +3,6 @@
 CREATE TABLE Empresas (
     Id serial PRIMARY KEY,
     Nombre varchar(250) NOT NULL,
-    RFC varchar(13) NOT NULL DEFAULT '',
     PeriocidadId int NOT NULL DEFAULT 1,            -- 1 mensual, 2 bimestral
     ExcluyeNc01 boolean NOT NULL DEFAULT false,
     ExcluyeNc03 boolean NOT NULL DEFAULT false
@@ -12,8 +11,7 @@ CREATE TABLE Empresas (
 CREATE TABLE Bancos (
     Id serial PRIMARY KEY,
     EmpresaId int NOT NULL REFERENCES Empresas (Id),
-    Nombre varchar(100) NOT NULL,
-    Cuenta varchar(30) NOT NULL DEFAULT ''
+    Nombre varchar(100) NOT NULL
 );
 
 -- Comprobantes fiscales emitidos (Recibido = false) y recibidos (Recibido = true).

@@ -4,7 +4,6 @@ namespace LeeXMLEntidades
     {
         public int Id { get; set; }
         public string Nombre { get; set; }
-        public string RFC { get; set; }
         public int PeriocidadId { get; set; }
         public bool ExcluyeNc01 { get; set; }
         public bool ExcluyeNc03 { get; set; }

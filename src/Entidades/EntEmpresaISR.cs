@@ -6,10 +6,6 @@ namespace LeeXMLEntidades
     public class EntEmpresaISR
     {
         public int Id { get; set; }
-        public int EmpresaId { get; set; }
-        public int TipoRegimenId { get; set; }
-        public int Ejercicio { get; set; }
-        public int Mes { get; set; }
         public decimal IngresosCobrados { get; set; }
         public decimal OtrosIngresosAcumulables { get; set; }
         public decimal IngresosCobradosNoAcumulables { get; set; }

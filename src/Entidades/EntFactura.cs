@@ -21,7 +21,6 @@ namespace LeeXMLEntidades
         public decimal ISRRetenciones { get; set; }
         public decimal Total { get; set; }
         public decimal Pago { get; set; }
-        public bool Depositado { get; set; }
         public int TipoRelacionId { get; set; }
         public bool ExcluyeFlujo { get; set; }
         public int FacturaRelacionId { get; set; }

@@ -10,15 +10,15 @@ namespace LeeXMLNegocio
     {
         public EntEmpresa ObtieneEmpresa(int EmpresaId)
         {
-            return Conexion.Consulta("SELECT Id, Nombre, RFC, PeriocidadId, ExcluyeNc01, ExcluyeNc03 FROM Empresas WHERE Id = @p0",
-                L => new EntEmpresa() { Id = L.GetInt32(0), Nombre = L.GetString(1), RFC = L.GetString(2), PeriocidadId = L.GetInt32(3), ExcluyeNc01 = L.GetBoolean(4), ExcluyeNc03 = L.GetBoolean(5) },
+            return Conexion.Consulta("SELECT Id, Nombre, PeriocidadId, ExcluyeNc01, ExcluyeNc03 FROM Empresas WHERE Id = @p0",
+                L => new EntEmpresa() { Id = L.GetInt32(0), Nombre = L.GetString(1), PeriocidadId = L.GetInt32(2), ExcluyeNc01 = L.GetBoolean(3), ExcluyeNc03 = L.GetBoolean(4) },
                 EmpresaId).FirstOrDefault();
         }
 
         public List<EntCatalogoGenerico> ObtieneBancos(int EmpresaId)
         {
-            return Conexion.Consulta("SELECT Id, Cuenta, Nombre FROM Bancos WHERE EmpresaId = @p0 ORDER BY Nombre",
-                L => new EntCatalogoGenerico() { Id = L.GetInt32(0), Clave = L.GetString(1), Descripcion = L.GetString(2) }, EmpresaId);
+            return Conexion.Consulta("SELECT Id, Nombre FROM Bancos WHERE EmpresaId = @p0 ORDER BY Nombre",
+                L => new EntCatalogoGenerico() { Id = L.GetInt32(0), Descripcion = L.GetString(1) }, EmpresaId);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace LeeXMLNegocio
             return ObtieneCatalogoISR(TipoRegimenId, TipoPeriodoId, 1, DateTime.Today.Year);
         }
 
-        private const string CamposEmpresaISR = "Id, EmpresaId, TipoRegimenId, Ejercicio, Mes, IngresosCobrados, OtrosIngresosAcumulables, IngresosCobradosNoAcumulables, " +
+        private const string CamposEmpresaISR = "Id, IngresosCobrados, OtrosIngresosAcumulables, IngresosCobradosNoAcumulables, " +
                                                 "RepAcumulados2021Anteriores, DeduccionesPagadas, DeduccionesSinCFDI, DeduccionPago, OtrosGastosPagadosNoDeducibles, NominaDeducible, " +
                                                 "PerdidasFiscalesAmortizar, PagosProvisionalesAnteriores, BaseFechaId, PorcentajeDeducibleId, TasaIsrId";
 
@@ -52,12 +52,12 @@ namespace LeeXMLNegocio
             return Conexion.Consulta("SELECT " + CamposEmpresaISR + " FROM EmpresasISR WHERE EmpresaId = @p0 AND TipoRegimenId = @p1 AND Ejercicio = @p2 AND Mes = @p3",
                 L => new EntEmpresaISR()
                 {
-                    Id = L.GetInt32(0), EmpresaId = L.GetInt32(1), TipoRegimenId = L.GetInt32(2), Ejercicio = L.GetInt32(3), Mes = L.GetInt32(4),
-                    IngresosCobrados = L.GetDecimal(5), OtrosIngresosAcumulables = L.GetDecimal(6), IngresosCobradosNoAcumulables = L.GetDecimal(7),
-                    RepAcumulados2021Anteriores = L.GetDecimal(8), DeduccionesPagadas = L.GetDecimal(9), DeduccionesSinCFDI = L.GetDecimal(10),
-                    DeduccionPago = L.GetDecimal(11), OtrosGastosPagadosNoDeducibles = L.GetDecimal(12), NominaDeducible = L.GetDecimal(13),
-                    PerdidasFiscalesAmortizar = L.GetDecimal(14), PagosProvisionalesAnteriores = L.GetDecimal(15), BaseFechaId = L.GetInt32(16),
-                    PorcentajeDeducibleId = L.GetInt32(17), TasaIsrId = L.GetInt32(18)
+                    Id = L.GetInt32(0),
+                    IngresosCobrados = L.GetDecimal(1), OtrosIngresosAcumulables = L.GetDecimal(2), IngresosCobradosNoAcumulables = L.GetDecimal(3),
+                    RepAcumulados2021Anteriores = L.GetDecimal(4), DeduccionesPagadas = L.GetDecimal(5), DeduccionesSinCFDI = L.GetDecimal(6),
+                    DeduccionPago = L.GetDecimal(7), OtrosGastosPagadosNoDeducibles = L.GetDecimal(8), NominaDeducible = L.GetDecimal(9),
+                    PerdidasFiscalesAmortizar = L.GetDecimal(10), PagosProvisionalesAnteriores = L.GetDecimal(11), BaseFechaId = L.GetInt32(12),
+                    PorcentajeDeducibleId = L.GetInt32(13), TasaIsrId = L.GetInt32(14)
                 }, EmpresaId, TipoRegimenId, Ejercicio, Mes).FirstOrDefault() ?? new EntEmpresaISR();
         }
 

@@ -12,7 +12,7 @@ namespace LeeXMLNegocio
     public class BusFacturas
     {
         private const string CamposFactura = "Id, TipoComprobanteId, Fecha, COALESCE(FechaPago, Fecha), UUID, Serie, Folio, RFC, Nombre, MetodoPagoId, FormaPagoId, " +
-                                             "SubTotal, IVA, ISRRetenciones, Total, Pago, Depositado, TipoRelacionId, ExcluyeFlujo FROM Comprobantes ";
+                                             "SubTotal, IVA, ISRRetenciones, Total, Pago, TipoRelacionId, ExcluyeFlujo FROM Comprobantes ";
 
         private static EntFactura LeeFactura(NpgsqlDataReader L)
         {
@@ -21,8 +21,8 @@ namespace LeeXMLNegocio
                 Id = L.GetInt32(0), TipoComprobanteId = L.GetInt32(1), Fecha = L.GetDateTime(2), FechaPago = L.GetDateTime(3),
                 UUID = L.GetString(4), SerieFactura = L.GetString(5), NumeroFactura = L.GetString(6), RFC = L.GetString(7), Nombre = L.GetString(8),
                 MetodoPagoId = L.GetInt32(9), FormaPagoId = L.GetInt32(10), SubTotal = L.GetDecimal(11), IVA = L.GetDecimal(12),
-                ISRRetenciones = L.GetDecimal(13), Total = L.GetDecimal(14), Pago = L.GetDecimal(15), Depositado = L.GetBoolean(16),
-                TipoRelacionId = L.GetInt32(17), ExcluyeFlujo = L.GetBoolean(18)
+                ISRRetenciones = L.GetDecimal(13), Total = L.GetDecimal(14), Pago = L.GetDecimal(15),
+                TipoRelacionId = L.GetInt32(16), ExcluyeFlujo = L.GetBoolean(17)
             };
         }
 
@@ -78,10 +78,10 @@ namespace LeeXMLNegocio
                 L =>
                 {
                     EntFactura Nomina = LeeFactura(L);
-                    Nomina.TotalPercepciones = L.GetDecimal(19);
-                    Nomina.TotalDeducciones = L.GetDecimal(20);
-                    Nomina.PercepcionesExentas = L.GetDecimal(21);
-                    Nomina.PercepcionesGravadas = L.GetDecimal(22);
+                    Nomina.TotalPercepciones = L.GetDecimal(18);
+                    Nomina.TotalDeducciones = L.GetDecimal(19);
+                    Nomina.PercepcionesExentas = L.GetDecimal(20);
+                    Nomina.PercepcionesGravadas = L.GetDecimal(21);
                     return Nomina;
                 }, Empresa.Id, Desde.Date, Hasta.Date);
         }
@@ -165,7 +165,7 @@ namespace LeeXMLNegocio
         public List<EntCatalogoGenerico> ObtieneTiposMovimientoEgresos()
         {
             return Conexion.Consulta("SELECT Id, Descripcion FROM TiposMovimientoEgresos ORDER BY Id",
-                L => new EntCatalogoGenerico() { Id = L.GetInt32(0), Clave = L.GetInt32(0).ToString(), Descripcion = L.GetString(1) });
+                L => new EntCatalogoGenerico() { Id = L.GetInt32(0), Descripcion = L.GetString(1) });
         }
 
         public int AgregaEstadoDeCuentaEgresos(EntEstadoDeCuenta Retiro)

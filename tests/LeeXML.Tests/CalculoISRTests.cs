@@ -23,7 +23,7 @@ namespace LeeXML.Tests
 
         public CalculoISRTests()
         {
-            EmpresaId = Convert.ToInt32(Pruebas.Sql("INSERT INTO Empresas (Nombre, RFC) VALUES ('PRUEBA CALCULO ISR', 'PCI010101AAA') RETURNING Id"));
+            EmpresaId = Convert.ToInt32(Pruebas.Sql("INSERT INTO Empresas (Nombre) VALUES ('PRUEBA CALCULO ISR') RETURNING Id"));
             Pruebas.Sql("INSERT INTO Comprobantes (EmpresaId, Recibido, TipoComprobanteId, UUID, Fecha, FechaPago, MetodoPagoId, SubTotal, IVA, ISRRetenciones, Total, TipoRelacionId, ExcluyeFlujo) VALUES " +
                         "(@p0, false, 1, 'PUE', '2025-06-05', NULL, 1, 40000, 6400, 100, 46300, 0, false), " +
                         "(@p0, false, 1, 'PPD', '2025-06-06', NULL, 2, 5000, 800, 0, 5800, 0, false), " +
