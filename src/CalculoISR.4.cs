@@ -43,6 +43,41 @@ namespace LeeXML.Pantallas
             CargaMeses(cmbMesesComprobantes, ConvierteTextoAInteger(cmbAñoComprobantes.Text));
         }
 
+        /// <summary>
+        /// Una cantidad capturada o un porcentaje elegido recalcula deducciones, ingresos acumulados, bases e ISR
+        /// de las pestañas de la 1 en adelante, sin volver a cargar el periodo (en el orden de btnRefrescar_Click).
+        /// </summary>
+        private void CantidadCapturada_Validated(object sender, EventArgs e)
+        {
+            if (sender is TextBox)
+                ((TextBox)sender).Text = FormatoMoney(ConvierteTextoADecimal((TextBox)sender));
+            if (tcCalculosISR.SelectedIndex == 0 || cmbMesesComprobantes.SelectedItem == null)
+                return;
+            try
+            {
+                CalcularDeduccionesPagadas();
+                CalcularDeduccionesPagadasRPM();
+                CalcularDeduccionesPagadasRIF();
+                CalcularIngresosCobradosAcumuladosARR();
+                CalcularDeduccionesPagadasARR();
+                CalcularIngresosCobradosAcumulados();
+                CalcularIngresosCobradosAcumuladosRPM();
+                CalcularIngresosCobradosAcumuladosRIF();
+                CalcularBaseISR();
+                CalcularBaseIsrRPM();
+                CalcularBaseIsrRIF();
+                CalcularBaseIsrARR();
+                CalcularISRaCargo(ConvierteTextoADecimal(txtBaseISR), txtISRcausado, txtISRaCargo);
+                CalcularISRaCargoRPM(ConvierteTextoADecimal(txtBaseIsrRPM), txtISRcausadoRPM, txtISRaCargoRPM);
+                CalcularISRaCargoRIF(ConvierteTextoADecimal(txtUtilidad), txtISRcausadoRIF, txtISRaCargoRIF);
+                CalcularISRaCargoARR(ConvierteTextoADecimal(txtBaseAR), txtISRCausadoAR, txtISRaCargoAR);
+            }
+            catch (Exception X)
+            {
+                MuestraExcepcion(X);
+            }
+        }
+
         #region Comprobantes
         private void CargaComprobantes(EntEmpresa Empresa, DateTime FechaDesde, DateTime FechaHasta)
         {

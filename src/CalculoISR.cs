@@ -1586,7 +1586,7 @@ namespace LeeXML.Pantallas
         }
 
         /// <summary>
-        /// Una fila: etiqueta y cajas; sólo la primera caja de una fila de captura es editable.
+        /// Una fila: etiqueta y cajas; sólo la primera caja de una fila de captura es editable y recalcula al validarse.
         /// </summary>
         private void Fila(System.Windows.Forms.FlowLayoutPanel Contenedor, System.Windows.Forms.FlowLayoutPanel Panel, System.Windows.Forms.Label Etiqueta, string Texto, bool Captura, params System.Windows.Forms.Control[] Cajas)
         {
@@ -1606,10 +1606,13 @@ namespace LeeXML.Pantallas
                     ((System.Windows.Forms.TextBox)Caja).ReadOnly = !Captura || Caja != Cajas[0];
                     ((System.Windows.Forms.TextBox)Caja).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     Caja.Width = Caja == Cajas[0] ? 120 : 100;
+                    if (Captura && Caja == Cajas[0])
+                        Caja.Validated += new System.EventHandler(this.CantidadCapturada_Validated);
                 }
                 else if (Caja is System.Windows.Forms.ComboBox)
                 {
                     ((System.Windows.Forms.ComboBox)Caja).DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+                    ((System.Windows.Forms.ComboBox)Caja).SelectionChangeCommitted += new System.EventHandler(this.CantidadCapturada_Validated);
                     Caja.Width = 180;
                 }
                 else

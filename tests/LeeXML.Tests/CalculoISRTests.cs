@@ -281,5 +281,19 @@ namespace LeeXML.Tests
             Assert.Equal("$0.00", Caja("txtTotalPercepcionesExentas"));
             Assert.Equal(0, Pruebas.Campo<DataGridView>(Forma, "gvNominas").Rows.Count);
         }
+
+        [Fact]
+        public void CantidadCapturadaRecalculaSinRecargar()
+        {
+            Abre(1);
+            Refresca();
+            TextBox Ptu = Pruebas.Campo<TextBox>(Forma, "txtPTUpagada");
+            Ptu.Text = "1000";
+            Pruebas.Invoca(Forma, "CantidadCapturada_Validated", Ptu, EventArgs.Empty);
+
+            Assert.Equal("$1,000.00", Ptu.Text);
+            Assert.Equal("$25,410.00", Caja("txtBaseISR"));
+            Assert.Equal("$1,425.68", Caja("txtISRcausado"));
+        }
     }
 }
