@@ -44,6 +44,14 @@ namespace LeeXML.Pantallas
         }
 
         /// <summary>
+        /// La tira de recibidos del periodo solo la llenan las pestañas de la 1 en adelante.
+        /// </summary>
+        private void tcCalculosISR_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            flpRecibidosMensual.Visible = tcCalculosISR.SelectedIndex > 0;
+        }
+
+        /// <summary>
         /// Una cantidad capturada o un porcentaje elegido recalcula deducciones, ingresos acumulados, bases e ISR
         /// de las pestañas de la 1 en adelante, sin volver a cargar el periodo (en el orden de btnRefrescar_Click).
         /// </summary>

@@ -1327,6 +1327,7 @@ namespace LeeXML.Pantallas
             this.flowLayoutPanel28.AutoSize = true;
             this.flowLayoutPanel28.Controls.Add(this.flpTotalesTodos);
             this.flowLayoutPanel28.Controls.Add(this.flpRecibidosMensual);
+            this.flpRecibidosMensual.Visible = false;
             this.Seccion(this.flpTotalesTodos, this.label11, "EMITIDOS DEL PERIODO");
             this.Tira(this.flpTotalesTodos, this.toolStrip1, "PUE", new[] { this.toolStripLabel3, this.toolStripLabel4, this.toolStripLabel17, this.toolStripLabel1, this.toolStripLabel2 },
                 new[] { this.tstxtNumPUE, this.tstxtSubtotalPUE, this.tstxtIvaPUE, this.tstxtRetencionesPUE, this.tstxtImportePUE });
@@ -1351,6 +1352,7 @@ namespace LeeXML.Pantallas
             // tcCalculosISR: RESICO PF, actividad empresarial, RESICO PM, RIF, arrendamiento
             //
             this.tcCalculosISR.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tcCalculosISR.SelectedIndexChanged += new System.EventHandler(this.tcCalculosISR_SelectedIndexChanged);
             this.tcCalculosISR.Controls.Add(this.tpResicoPF);
             this.tcCalculosISR.Controls.Add(this.tpActividadEmpresarial);
             this.tcCalculosISR.Controls.Add(this.tpResicoPM);

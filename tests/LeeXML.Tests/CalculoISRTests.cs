@@ -55,16 +55,16 @@ namespace LeeXML.Tests
         }
 
         /// <summary>
-        /// Abre la pantalla como Program (empresa cargada de la base), en junio de 2025 y en la pestaña dada.
+        /// Abre la pantalla como Program (empresa cargada de la base), en junio de 2025 (o el mes dado) y en la pestaña dada.
         /// </summary>
-        private void Abre(int Pestaña, int PeriocidadId = 1)
+        private void Abre(int Pestaña, int PeriocidadId = 1, string Año = "2025", int Mes = 6)
         {
             Pruebas.Sql("UPDATE Empresas SET PeriocidadId = @p1 WHERE Id = @p0", EmpresaId, PeriocidadId);
             Program.EmpresaSeleccionada = new BusEmpresas().ObtieneEmpresa(EmpresaId);
             Forma = new CalculoISR();
             Forma.Show();
-            Pruebas.Campo<ComboBox>(Forma, "cmbAñoComprobantes").SelectedItem = "2025";
-            Pruebas.Campo<ComboBox>(Forma, "cmbMesesComprobantes").SelectedIndex = 5;
+            Pruebas.Campo<ComboBox>(Forma, "cmbAñoComprobantes").SelectedItem = Año;
+            Pruebas.Campo<ComboBox>(Forma, "cmbMesesComprobantes").SelectedIndex = Mes - 1;
             Pruebas.Campo<TabControl>(Forma, "tcCalculosISR").SelectedIndex = Pestaña;
         }
 
@@ -225,7 +225,7 @@ namespace LeeXML.Tests
             List<EntEstadoDeCuenta> Marzo = new BusEmpresas().ObtieneCatalogoISR(2, 1, 3, 2025);
             Assert.Equal(11, Marzo.Count);
             Assert.Equal(new[] { 18996.18m, 33384.03m, 10.88m, 1115.49m }, new[] { Marzo[2].SubTotal, Marzo[2].Total, Marzo[2].IVA, Marzo[2].Retenciones });
-            Assert.Empty(new BusEmpresas().ObtieneCatalogoISR(2, 1, 1, 2022));
+            Assert.Empty(new BusEmpresas().ObtieneCatalogoISR(1, 1, 1, 2021));
         }
 
         [Fact]
@@ -283,17 +283,35 @@ namespace LeeXML.Tests
         }
 
         [Fact]
-        public void CantidadCapturadaRecalculaSinRecargar()
+        public void CantidadCapturadaRecalculaAlSalirDeLaCaja()
         {
             Abre(1);
             Refresca();
             TextBox Ptu = Pruebas.Campo<TextBox>(Forma, "txtPTUpagada");
+            Forma.Activate();
+            Ptu.Focus();
             Ptu.Text = "1000";
-            Pruebas.Invoca(Forma, "CantidadCapturada_Validated", Ptu, EventArgs.Empty);
+            Pruebas.Campo<TextBox>(Forma, "txtPagoProvisionalAnteriores").Focus();
+            Application.DoEvents();
 
             Assert.Equal("$1,000.00", Ptu.Text);
             Assert.Equal("$25,410.00", Caja("txtBaseISR"));
             Assert.Equal("$1,425.68", Caja("txtISRcausado"));
+        }
+
+        [Fact]
+        public void Mes2022UsaLasTarifasDe2022()
+        {
+            Pruebas.Sql("INSERT INTO Comprobantes (EmpresaId, Recibido, TipoComprobanteId, UUID, Fecha, MetodoPagoId, SubTotal, IVA, ISRRetenciones, Total, TipoRelacionId, ExcluyeFlujo) " +
+                        "VALUES (@p0, false, 1, 'MAR22', '2022-03-05', 1, 40000, 6400, 0, 46400, 0, false)", EmpresaId);
+            Abre(0, 1, "2022", 3);
+            Refresca();
+            Assert.Equal("1.10", Caja("txtPorcentajeTablaMensual"));
+
+            Pruebas.Campo<TabControl>(Forma, "tcCalculosISR").SelectedIndex = 1;
+            Refresca();
+            Assert.Equal("$40,000.00", Caja("txtBaseISR"));
+            Assert.Equal("$4,225.47", Caja("txtISRcausado"));
         }
     }
 }
