@@ -454,23 +454,7 @@ namespace LeeXML.Pantallas
                     CalcularIngresosCobradosAcumuladosARR();
                     CalcularDeduccionesPagadasARR();
 
-                    CalcularIngresosCobradosAcumulados();
-                    CalcularIngresosCobradosAcumuladosRPM();
-                    CalcularIngresosCobradosAcumuladosRIF();
-
-                    // The bases must be computed before the ISR steps below, which read them back
-                    // from these text boxes.
-                    CalcularBaseISR();
-                    CalcularBaseIsrRPM();
-                    CalcularBaseIsrRIF();
-                    CalcularBaseIsrARR();
-
-                    CalcularISRaCargo(ConvierteTextoADecimal(txtBaseISR), txtISRcausado, txtISRaCargo);
-                    CalcularISRaCargoRPM(ConvierteTextoADecimal(txtBaseIsrRPM), txtISRcausadoRPM, txtISRaCargoRPM);
-
-                    // RIF takes its base from txtUtilidad rather than a base box of its own.
-                    CalcularISRaCargoRIF(ConvierteTextoADecimal(txtUtilidad), txtISRcausadoRIF, txtISRaCargoRIF);
-                    CalcularISRaCargoARR(ConvierteTextoADecimal(txtBaseAR), txtISRCausadoAR, txtISRaCargoAR);
+                    CalcularBasesEISR();
                 }
             }
             catch (Exception X)

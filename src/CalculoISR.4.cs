@@ -68,22 +68,36 @@ namespace LeeXML.Pantallas
                 CalcularDeduccionesPagadasRIF();
                 CalcularIngresosCobradosAcumuladosARR();
                 CalcularDeduccionesPagadasARR();
-                CalcularIngresosCobradosAcumulados();
-                CalcularIngresosCobradosAcumuladosRPM();
-                CalcularIngresosCobradosAcumuladosRIF();
-                CalcularBaseISR();
-                CalcularBaseIsrRPM();
-                CalcularBaseIsrRIF();
-                CalcularBaseIsrARR();
-                CalcularISRaCargo(ConvierteTextoADecimal(txtBaseISR), txtISRcausado, txtISRaCargo);
-                CalcularISRaCargoRPM(ConvierteTextoADecimal(txtBaseIsrRPM), txtISRcausadoRPM, txtISRaCargoRPM);
-                CalcularISRaCargoRIF(ConvierteTextoADecimal(txtUtilidad), txtISRcausadoRIF, txtISRaCargoRIF);
-                CalcularISRaCargoARR(ConvierteTextoADecimal(txtBaseAR), txtISRCausadoAR, txtISRaCargoAR);
+                CalcularBasesEISR();
             }
             catch (Exception X)
             {
                 MuestraExcepcion(X);
             }
+        }
+
+        /// <summary>
+        /// Ingresos acumulados, bases e ISR de las pestañas de la 1 en adelante, tras las deducciones.
+        /// </summary>
+        private void CalcularBasesEISR()
+        {
+            CalcularIngresosCobradosAcumulados();
+            CalcularIngresosCobradosAcumuladosRPM();
+            CalcularIngresosCobradosAcumuladosRIF();
+
+            // The bases must be computed before the ISR steps below, which read them back
+            // from these text boxes.
+            CalcularBaseISR();
+            CalcularBaseIsrRPM();
+            CalcularBaseIsrRIF();
+            CalcularBaseIsrARR();
+
+            CalcularISRaCargo(ConvierteTextoADecimal(txtBaseISR), txtISRcausado, txtISRaCargo);
+            CalcularISRaCargoRPM(ConvierteTextoADecimal(txtBaseIsrRPM), txtISRcausadoRPM, txtISRaCargoRPM);
+
+            // RIF takes its base from txtUtilidad rather than a base box of its own.
+            CalcularISRaCargoRIF(ConvierteTextoADecimal(txtUtilidad), txtISRcausadoRIF, txtISRaCargoRIF);
+            CalcularISRaCargoARR(ConvierteTextoADecimal(txtBaseAR), txtISRCausadoAR, txtISRaCargoAR);
         }
 
         #region Comprobantes
