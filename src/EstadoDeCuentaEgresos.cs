@@ -119,15 +119,16 @@ namespace LeeXML.Pantallas
                         // is an advance and takes a single FacturaAnticipo.
                         if (Deposito.TipoComprobanteId == 1 || Deposito.TipoComprobanteId == 16)//CFDI
                         {
-                            Deposito.ListaComprobantes = s.FacturasSeleccionadas;
+                            Deposito.ListaComprobantes = new List<EntFactura>();
 
-                            foreach (EntFactura Factura in Deposito.ListaComprobantes)
+                            foreach (EntFactura Factura in s.FacturasSeleccionadas)
                             {
                                 AgregaPago s2 = new AgregaPago(Factura, Restante, false);
                                 if (s2.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                 {
                                     Factura.Pago = s2.CantidadPagoDecimal;
                                     Restante -= s2.CantidadPagoDecimal;
+                                    Deposito.ListaComprobantes.Add(Factura);
 
                                     Deposito.UUID += Factura.UUID + " | ";
                                     Deposito.NumeroFactura += Factura.SerieFactura + Factura.NumeroFactura + " | ";
@@ -136,7 +137,7 @@ namespace LeeXML.Pantallas
                                     ((DataGridViewImageCell)gvXMLs.Rows[e.RowIndex].Cells[3]).Value = Resources.palomitaChica_sinFondo;
                                     Deposito.Estatus = true;
                                 }
-                                else
+                                else if (!Deposito.Estatus)
                                 {
                                     #region Solo la primera vez, solo para limpiar los datos, en siguientes relaciones, no debe de pasra nada, ya que se Concatenan
                                     Deposito.ListaComprobantes = new List<EntFactura>();

@@ -140,16 +140,19 @@ namespace LeeXML.Tests
         public void RelacionarConFacturasPideElRestoYRechazaPagosMayores()
         {
             Factura("UUID-1", 1160);
+            Factura("UUID-2", 300);
+            Factura("UUID-3", 300);
             AgregaRetiros(1000);
-            List<string> Dialogos = ClicEnRetiro(0, 2, Relacion(1, "UUID-1"), Pago(1200), Pruebas.Responde(DialogResult.OK), Pago(600),
-                                                 Pruebas.Responde(DialogResult.OK), Relacion(10));
+            // La factura cuyo pago se cancela queda fuera; las aceptadas antes y después se conservan.
+            List<string> Dialogos = ClicEnRetiro(0, 2, Relacion(1, "UUID-1", "UUID-2", "UUID-3"), Pago(1200), Pruebas.Responde(DialogResult.OK), Pago(600),
+                                                 Pruebas.Responde(DialogResult.Cancel), Pago(250), Pruebas.Responde(DialogResult.OK), Relacion(10));
             Assert.Contains("mayor a lo que falta por relacionar", Dialogos[2]);
-            Assert.Contains("NO SE RELACIONÓ EL MONTO TOTAL", Dialogos[4]);
+            Assert.Contains("NO SE RELACIONÓ EL MONTO TOTAL", Dialogos[6]);
             EntEstadoDeCuenta Retiro = Retiros[0];
             Assert.True(Retiro.Estatus);
             Assert.Equal(1, Retiro.TipoComprobanteId);
-            Assert.Equal(new decimal[] { 600, 400 }, Retiro.ListaComprobantes.Select(P => P.Pago));
-            Assert.Equal("UUID-1 |  | COMISIÓN BANCARIA", Retiro.UUID);
+            Assert.Equal(new decimal[] { 600, 250, 150 }, Retiro.ListaComprobantes.Select(P => P.Pago));
+            Assert.Equal("UUID-1 | UUID-3 |  | COMISIÓN BANCARIA", Retiro.UUID);
         }
 
         [Fact]
