@@ -127,6 +127,14 @@ namespace LeeXML.Pantallas
             return new decimal[] { Lista.Count(), Lista.Sum(F => F.SubTotal), Lista.Sum(F => F.IVA), Lista.Sum(F => F.ISRRetenciones), Lista.Sum(F => F.Total) };
         }
 
+        /// <summary>
+        /// PUE + CP - notas de crédito; la cuenta de comprobantes las suma.
+        /// </summary>
+        private decimal[] SumaTotal(decimal[] PUE, decimal[] CP, decimal[] Eg)
+        {
+            return Enumerable.Range(0, 5).Select(i => PUE[i] + CP[i] + (i == 0 ? Eg[i] : -Eg[i])).ToArray();
+        }
+
         private void LlenaTira(decimal[] Sumas, params ToolStripTextBox[] Cajas)
         {
             Cajas[0].Text = Sumas[0].ToString("0");
@@ -145,9 +153,7 @@ namespace LeeXML.Pantallas
             decimal[] CP = SumaComprobantes(Lista.Where(P => IncluyeCP && P.TipoComprobanteId == 5 && P.FechaPago >= FechaDesde && P.FechaPago <= FechaHasta));
             decimal[] Eg = SumaComprobantes(Lista.Where(P => IncluyeEgresos && P.TipoComprobanteId == 2 && (P.TipoRelacionId == 7
                 || (P.TipoRelacionId == 1 && !Program.EmpresaSeleccionada.ExcluyeNc01 && !P.ExcluyeFlujo) || (P.TipoRelacionId == 3 && !Program.EmpresaSeleccionada.ExcluyeNc03 && !P.ExcluyeFlujo))));
-            decimal[] Total = new decimal[5];
-            for (int i = 0; i < 5; i++)
-                Total[i] = PUE[i] + CP[i] + (i == 0 ? Eg[i] : -Eg[i]);
+            decimal[] Total = SumaTotal(PUE, CP, Eg);
 
             LlenaTira(PUE, TiraPUE);
             LlenaTira(CP, TiraCP);
@@ -193,9 +199,7 @@ namespace LeeXML.Pantallas
             decimal[] CP = SumaComprobantes(Lista.Where(P => !P.ExcluyeFlujo && P.TipoComprobanteId == 5 && P.FechaPago >= FechaDesde && P.FechaPago <= FechaHasta));
             decimal[] Eg = SumaComprobantes(Lista.Where(P => !P.ExcluyeFlujo && P.TipoComprobanteId == 2));
             decimal[] ND = SumaComprobantes(Lista.Where(P => P.ExcluyeFlujo));
-            decimal[] Total = new decimal[5];
-            for (int i = 0; i < 5; i++)
-                Total[i] = PUE[i] + CP[i] + (i == 0 ? Eg[i] : -Eg[i]);
+            decimal[] Total = SumaTotal(PUE, CP, Eg);
 
             LlenaTira(PUE, tstxtNumPUEe, tstxtSubtotalPUEe, tstxtIvaPUEe, tstxtRetencionesPUEe, tstxtImportePUEe);
             LlenaTira(CP, tstxtNumCPe, tstxtSubtotalCPe, tstxtIvaCPe, tstxtRetencionesCPe, tstxtImporteCPe);
@@ -273,10 +277,6 @@ namespace LeeXML.Pantallas
         {
             txtTotalPercepcionesExentasRPM.Text = txtTotalPercepcionesExentasRIF.Text = txtTotalPercepcionesExentas.Text;
             txtTotalPercepcionesGravadasRPM.Text = txtTotalPercepcionesGravadasRIF.Text = txtTotalPercepcionesGravadas.Text;
-
-            txtDeduccionesNomina.Text = FormatoMoney(CalculaNominaDeducible(cmbPorcentajeDeducible, txtTotalPercepcionesExentas, txtPercepcionesExentas, txtTotalPercepcionesGravadas, txtTotalPercepcionesExentasGravadas));
-            CalculaNominaDeducible(cmbPorcentajeDeducibleRPM, txtTotalPercepcionesExentasRPM, txtPercepcionesExentasRPM, txtTotalPercepcionesGravadasRPM, txtTotalPercepcionesExentasGravadasRPM);
-            txtDeduccionesNominaRIF.Text = FormatoMoney(CalculaNominaDeducible(cmbPorcentajeDeducibleRIF, txtTotalPercepcionesExentasRIF, txtPercepcionesExentasRIF, txtTotalPercepcionesGravadasRIF, txtTotalPercepcionesExentasGravadasRIF));
         }
         #endregion
 
