@@ -3,9 +3,6 @@ using LeeXMLEntidades;
 using System;
 using System.Collections.Generic;
 using LeeXMLNegocio;
-using System.Runtime;
-using System.Xml.Serialization;
-using Microsoft.Reporting.WinForms;
 
 namespace LeeXML.Pantallas
 {
@@ -32,15 +29,15 @@ namespace LeeXML.Pantallas
             // formatted text in NumeroFactura.
             List<EntEstadoDeCuenta> Lista = new List<EntEstadoDeCuenta>();
 
-            List<EntEstadoDeCuenta> ListaParaSerializar = new BusEmpresas().ObtieneCatalogoISR(1, 2);
+            List<EntEstadoDeCuenta> TarifaISR = new BusEmpresas().ObtieneCatalogoISR(1, 2);
 
             decimal ISRdeterminado = 0;
-            decimal PorcentajeAkiAnual = 0;
+            decimal PorcentajeTablaAnual = 0;
             // An empty table leaves the determined ISR and the percentage at 0, so the whole
             // income appears as nothing owed.
-            for (int i = 0; i < ListaParaSerializar.Count; i++)
+            for (int i = 0; i < TarifaISR.Count; i++)
             {
-                EntEstadoDeCuenta entisr = ListaParaSerializar[i];
+                EntEstadoDeCuenta entisr = TarifaISR[i];
                 // The first row whose Total is at least the income wins, so the table must be in
                 // ascending order of Total.
                 if (TotalIngreso <= entisr.Total)
@@ -49,7 +46,7 @@ namespace LeeXML.Pantallas
                     // limit. For example, income 300,000 in a row with IVA 2 gives 300,000 × 0.02
                     // = 6,000.
                     ISRdeterminado = TotalIngreso * (entisr.IVA / 100);
-                    PorcentajeAkiAnual = entisr.IVA;
+                    PorcentajeTablaAnual = entisr.IVA;
                     break;
                 }
                 // The search stops at the fifth row (index 4) even if the income is above that
@@ -59,14 +56,14 @@ namespace LeeXML.Pantallas
                 if (i == 4)
                 {
                     ISRdeterminado = TotalIngreso * (entisr.IVA / 100);
-                    PorcentajeAkiAnual = entisr.IVA;
+                    PorcentajeTablaAnual = entisr.IVA;
                     break;
                 }
             }
 
             Lista.Add(new EntEstadoDeCuenta() { Descripcion = "INGRESOS COBRADOS EN EL AÑO ", Total = TotalIngreso });
-            Lista.Add(new EntEstadoDeCuenta() { Descripcion = "PORCENTAJE TABLA ANUAL", Total = PorcentajeAkiAnual }); //DEBE SER IGUAL QUE EL DE LA TABLA MENSUAL ANTES DE LA REFORMA YA QUE EL SAT NO HA PUSTO TABLAS NUEVAS
-            TextBoxPorcentaje.Text = PorcentajeAkiAnual.ToString("0.00");
+            Lista.Add(new EntEstadoDeCuenta() { Descripcion = "PORCENTAJE TABLA ANUAL", Total = PorcentajeTablaAnual }); //DEBE SER IGUAL QUE EL DE LA TABLA MENSUAL ANTES DE LA REFORMA YA QUE EL SAT NO HA PUSTO TABLAS NUEVAS
+            TextBoxPorcentaje.Text = PorcentajeTablaAnual.ToString("0.00");
 
             Lista.Add(new EntEstadoDeCuenta() { Descripcion = "(=) ISR DETERMINADO", Total = ISRdeterminado });
             TextBoxIsrDeterminado.Text = FormatoMoney(ISRdeterminado);
@@ -107,13 +104,13 @@ namespace LeeXML.Pantallas
         /// <param name="Total">Resultado del calculo</param>
         private void AgregaElementoEnLista(List<EntEstadoDeCuenta> Lista, string Descripcion, decimal Total)
         {
-            string IntroducirTotalParaDecimal = "";
+            string TotalConFormato = "";
             // A zero amount leaves NumeroFactura empty, so zero rows print with a blank amount.
             // The amount is stored as text in NumeroFactura, not in Total.
             if (Total != 0)
-                IntroducirTotalParaDecimal = FormatoMoney(Total);
+                TotalConFormato = FormatoMoney(Total);
 
-            Lista.Add(new EntEstadoDeCuenta() { Fecha = DateTime.Now, Descripcion = Descripcion.ToUpper(), NumeroFactura = IntroducirTotalParaDecimal });
+            Lista.Add(new EntEstadoDeCuenta() { Fecha = DateTime.Now, Descripcion = Descripcion.ToUpper(), NumeroFactura = TotalConFormato });
         }
         /// <summary>
         /// Agrega descripcion y cantidad string a la lista generica
@@ -362,7 +359,7 @@ namespace LeeXML.Pantallas
         #endregion
 
 
-        #region RESICO PERSONA FISICA
+        #region ISR A CARGO
         /// <summary>
         /// Computes the causado from the tariff table for the selected month, then subtracts
         /// retentions from FechaInicioEjercicio through the end of the period and the earlier
@@ -371,30 +368,29 @@ namespace LeeXML.Pantallas
         private void CalcularISRaCargo(decimal BaseParaISR, TextBox TextBoxIsrCausado, TextBox TextBoxIsrAcargo)
         {
             decimal ISRretenido = 0;
-            decimal IsrOk = 0;
-            decimal ISRdeterminado = 0;
+            decimal IsrCausado = 0;
+            decimal ISRaCargo = 0;
 
-            List<EntFactura> facCp;//YA SE SACA CONTRA FECHA DE PAGO Y NO FECHA EMISION EN EgresosP option + FECHA NOTA CREDITO
-            EntCatalogoGenerico cgPQcalc = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
+            List<EntFactura> Comprobantes;//YA SE SACA CONTRA FECHA DE PAGO Y NO FECHA EMISION EN EgresosP option + FECHA NOTA CREDITO
+            EntCatalogoGenerico MesSeleccionado = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
 
-            int MesSeleccionado = cgPQcalc.Id;
-            int Mes = ConvierteTextoAInteger(cgPQcalc.Clave);
-            DateTime FechaDesdeCmbPeriodos2p = DateTime.Today;
-            DateTime FechaHastaCmbPeriodos2p = DateTime.Today;
+            int Ejercicio = MesSeleccionado.Id;
+            int Mes = ConvierteTextoAInteger(MesSeleccionado.Clave);
+            DateTime FechaDesdePeriodo = DateTime.Today;
+            DateTime FechaHastaPeriodo = DateTime.Today;
 
-            AsignaFechaDesdeFechaHastaFromCmbPeriodos(cmbMesesComprobantes, PeriocidadId, ref FechaDesdeCmbPeriodos2p, ref FechaHastaCmbPeriodos2p);
+            AsignaFechaDesdeFechaHastaFromCmbPeriodos(cmbMesesComprobantes, PeriocidadId, ref FechaDesdePeriodo, ref FechaHastaPeriodo);
 
             // Only the end date of the selected period is used below. The start of the range comes
             // from FechaInicioEjercicio.
-            DateTime FechaInicioEjercicio = FechaDesde(1, cgPQcalc.Id);
+            DateTime FechaInicioEjercicio = FechaDesde(1, MesSeleccionado.Id);
 
-            List<EntEstadoDeCuenta> ListaParaSerializar = new BusEmpresas().ObtieneCatalogoISR(2, 1, Mes, MesSeleccionado);
+            List<EntEstadoDeCuenta> TarifaISR = new BusEmpresas().ObtieneCatalogoISR(2, 1, Mes, Ejercicio);
 
 
-            decimal PorcentajeArrMensual = 0;
-            for (int i = 0; i < ListaParaSerializar.Count; i++)
+            for (int i = 0; i < TarifaISR.Count; i++)
             {
-                EntEstadoDeCuenta entisr = ListaParaSerializar[i];
+                EntEstadoDeCuenta entisr = TarifaISR[i];
                 // The first row whose Total reaches the base is used, which relies on the table
                 // being in ascending order of Total. An empty table leaves the causado at 0.
                 if (BaseParaISR <= entisr.Total)
@@ -403,37 +399,33 @@ namespace LeeXML.Pantallas
                     // Retenciones. For example, base 10,000 with SubTotal 8,000, IVA 20 and
                     // Retenciones 500 gives 2,000 × 0.20 + 500 = 900. The result is not rounded
                     // here.
-                    IsrOk = (BaseParaISR - entisr.SubTotal) * (entisr.IVA / 100) + entisr.Retenciones;
-                    PorcentajeArrMensual = entisr.IVA;
+                    IsrCausado = (BaseParaISR - entisr.SubTotal) * (entisr.IVA / 100) + entisr.Retenciones;
                     break;
                 }
                 // A base above every Total falls back to the last row, with no fixed row count as
                 // in the annual calculation.
-                if (i == ListaParaSerializar.Count - 1)
+                if (i == TarifaISR.Count - 1)
                 {
-                    IsrOk = (BaseParaISR - entisr.SubTotal) * (entisr.IVA / 100) + entisr.Retenciones;
-                    PorcentajeArrMensual = entisr.IVA;
+                    IsrCausado = (BaseParaISR - entisr.SubTotal) * (entisr.IVA / 100) + entisr.Retenciones;
                     break;
                 }
             }
 
-            TextBoxIsrCausado.Text = FormatoMoneySinNegativo(IsrOk);
+            TextBoxIsrCausado.Text = FormatoMoneySinNegativo(IsrCausado);
 
-            #region ISR OPTION 1
             // Invoices from both queries are combined, and retentions are summed over them from
             // FechaInicioEjercicio to the end of the selected period.
-            facCp = new BusFacturas().ObtieneComprobantesFiscales(Program.EmpresaSeleccionada, FechaInicioEjercicio, FechaHastaCmbPeriodos2p, 1);
-            facCp.AddRange(new BusFacturas().ObtieneComprobantesFiscalesPorFechaPagoExclusivo(Program.EmpresaSeleccionada, FechaInicioEjercicio, FechaHastaCmbPeriodos2p, 1)); //DOCTOS RELACIONADOS Y COMPLEMENTOS DE PAGOS
+            Comprobantes = new BusFacturas().ObtieneComprobantesFiscales(Program.EmpresaSeleccionada, FechaInicioEjercicio, FechaHastaPeriodo, 1);
+            Comprobantes.AddRange(new BusFacturas().ObtieneComprobantesFiscalesPorFechaPagoExclusivo(Program.EmpresaSeleccionada, FechaInicioEjercicio, FechaHastaPeriodo, 1)); //DOCTOS RELACIONADOS Y COMPLEMENTOS DE PAGOS
 
-            ISRretenido = ObtieneISRretenidoPueCpEgresos(facCp, FechaInicioEjercicio, FechaHastaCmbPeriodos2p);
+            ISRretenido = ObtieneISRretenidoPueCpEgresos(Comprobantes, FechaInicioEjercicio, FechaHastaPeriodo);
 
             txtISRretenidoAcumulado.Text = FormatoMoneySinNegativo(ISRretenido);
             // Previous provisional payments are read from the form, so that box must be filled
             // before this runs. For example, 900 causado − 200 withheld − 300 earlier payments =
             // 400.
-            ISRdeterminado = IsrOk - ISRretenido - ConvierteTextoADecimal(txtPagoProvisionalAnteriores);
-            #endregion
-            TextBoxIsrAcargo.Text = FormatoMoneySinNegativo(ISRdeterminado);
+            ISRaCargo = IsrCausado - ISRretenido - ConvierteTextoADecimal(txtPagoProvisionalAnteriores);
+            TextBoxIsrAcargo.Text = FormatoMoneySinNegativo(ISRaCargo);
         }
         /// <summary>
         /// Same flow as CalcularISRaCargo, but with a flat 30% rate instead of the tariff table,
@@ -442,42 +434,38 @@ namespace LeeXML.Pantallas
         private void CalcularISRaCargoRPM(decimal BaseParaISR, TextBox TextBoxIsrCausado, TextBox TextBoxIsrAcargo)
         {
             decimal ISRretenido = 0;
-            decimal IsrOk = 0;
-            decimal ISRdeterminado = 0;
+            decimal IsrCausado = 0;
+            decimal ISRaCargo = 0;
 
-            List<EntFactura> facCp;//YA SE SACA CONTRA FECHA DE PAGO Y NO FECHA EMISION EN EgresosP option + FECHA NOTA CREDITO
-            EntCatalogoGenerico cgPQcalc = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
+            List<EntFactura> Comprobantes;//YA SE SACA CONTRA FECHA DE PAGO Y NO FECHA EMISION EN EgresosP option + FECHA NOTA CREDITO
+            EntCatalogoGenerico MesSeleccionado = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
 
-            int MesSeleccionado = cgPQcalc.Id;
-            int Mes = ConvierteTextoAInteger(cgPQcalc.Clave);
-            DateTime FechaDesdeCmbPeriodos2p = DateTime.Today;
-            DateTime FechaHastaCmbPeriodos2p = DateTime.Today;
+            DateTime FechaDesdePeriodo = DateTime.Today;
+            DateTime FechaHastaPeriodo = DateTime.Today;
 
-            AsignaFechaDesdeFechaHastaFromCmbPeriodos(cmbMesesComprobantes, PeriocidadId, ref FechaDesdeCmbPeriodos2p, ref FechaHastaCmbPeriodos2p);
+            AsignaFechaDesdeFechaHastaFromCmbPeriodos(cmbMesesComprobantes, PeriocidadId, ref FechaDesdePeriodo, ref FechaHastaPeriodo);
 
-            DateTime FechaInicioEjercicio = FechaDesde(1, cgPQcalc.Id);
+            DateTime FechaInicioEjercicio = FechaDesde(1, MesSeleccionado.Id);
 
 
             decimal PorcentajeISR = 0.3m;
 
             // Math.Round without a mode rounds halves to even. For example, a base of 100.05 gives
             // 30.015, which becomes 30.02.
-            IsrOk = Math.Round(BaseParaISR * PorcentajeISR, 2);
+            IsrCausado = Math.Round(BaseParaISR * PorcentajeISR, 2);
 
-            TextBoxIsrCausado.Text = FormatoMoneySinNegativo(IsrOk);
+            TextBoxIsrCausado.Text = FormatoMoneySinNegativo(IsrCausado);
 
-            #region ISR OPTION 1
-            facCp = new BusFacturas().ObtieneComprobantesFiscales(Program.EmpresaSeleccionada, FechaInicioEjercicio, FechaHastaCmbPeriodos2p, 1);
-            facCp.AddRange(new BusFacturas().ObtieneComprobantesFiscalesPorFechaPagoExclusivo(Program.EmpresaSeleccionada, FechaInicioEjercicio, FechaHastaCmbPeriodos2p, 1)); //DOCTOS RELACIONADOS Y COMPLEMENTOS DE PAGOS
+            Comprobantes = new BusFacturas().ObtieneComprobantesFiscales(Program.EmpresaSeleccionada, FechaInicioEjercicio, FechaHastaPeriodo, 1);
+            Comprobantes.AddRange(new BusFacturas().ObtieneComprobantesFiscalesPorFechaPagoExclusivo(Program.EmpresaSeleccionada, FechaInicioEjercicio, FechaHastaPeriodo, 1)); //DOCTOS RELACIONADOS Y COMPLEMENTOS DE PAGOS
 
-            ISRretenido = ObtieneISRretenidoPueCpEgresos(facCp, FechaInicioEjercicio, FechaHastaCmbPeriodos2p);
+            ISRretenido = ObtieneISRretenidoPueCpEgresos(Comprobantes, FechaInicioEjercicio, FechaHastaPeriodo);
 
             txtISRretenidoAcumuladoRPM.Text = FormatoMoneySinNegativo(ISRretenido);
             // As in CalcularISRaCargo, the earlier payments come from a form box and are not
             // calculated here.
-            ISRdeterminado = IsrOk - ISRretenido - ConvierteTextoADecimal(txtPagoProvisionalAnterioresRPM);
-            #endregion
-            TextBoxIsrAcargo.Text = FormatoMoneySinNegativo(ISRdeterminado);
+            ISRaCargo = IsrCausado - ISRretenido - ConvierteTextoADecimal(txtPagoProvisionalAnterioresRPM);
+            TextBoxIsrAcargo.Text = FormatoMoneySinNegativo(ISRaCargo);
         }
         /// <summary>
         /// Applies the tariff, then the reduction chosen in the combo, then subtracts the
@@ -486,61 +474,57 @@ namespace LeeXML.Pantallas
         private void CalcularISRaCargoRIF(decimal BaseParaISR, TextBox TextBoxIsrCausado, TextBox TextBoxIsrAcargo)
         {
             decimal ISRretenido = 0;
-            decimal IsrOk = 0;
+            decimal IsrCausado = 0;
             decimal ISRdeterminadoReducido = 0;
             decimal ISRareducirPorcentaje = 0;
 
-            EntCatalogoGenerico cgPQcalc = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
+            EntCatalogoGenerico MesSeleccionado = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
 
-            int MesSeleccionado = cgPQcalc.Id;
-            int Mes = ConvierteTextoAInteger(cgPQcalc.Clave);
-            DateTime FechaDesdeCmbPeriodos2p = DateTime.Today;
-            DateTime FechaHastaCmbPeriodos2p = DateTime.Today;
+            int Ejercicio = MesSeleccionado.Id;
+            DateTime FechaDesdePeriodo = DateTime.Today;
+            DateTime FechaHastaPeriodo = DateTime.Today;
 
-            AsignaFechaDesdeFechaHastaFromCmbPeriodos(cmbMesesComprobantes, PeriocidadId, ref FechaDesdeCmbPeriodos2p, ref FechaHastaCmbPeriodos2p);
+            AsignaFechaDesdeFechaHastaFromCmbPeriodos(cmbMesesComprobantes, PeriocidadId, ref FechaDesdePeriodo, ref FechaHastaPeriodo);
 
             // With a base of zero or less, no table or invoice lookup is made and every box is set
             // to zero.
             if (BaseParaISR > 0)
             {
-                List<EntEstadoDeCuenta> ListaParaSerializar = new BusEmpresas().ObtieneCatalogoISR(3, 2, 1, MesSeleccionado);
+                List<EntEstadoDeCuenta> TarifaISR = new BusEmpresas().ObtieneCatalogoISR(3, 2, 1, Ejercicio);
 
-                decimal PorcentajeArrMensual = 0;
-                for (int i = 0; i < ListaParaSerializar.Count; i++)
+                for (int i = 0; i < TarifaISR.Count; i++)
                 {
-                    EntEstadoDeCuenta entisr = ListaParaSerializar[i];
+                    EntEstadoDeCuenta entisr = TarifaISR[i];
                     if (BaseParaISR <= entisr.Total)
                     {
-                        IsrOk = (BaseParaISR - entisr.SubTotal) * (entisr.IVA / 100) + entisr.Retenciones;
-                        PorcentajeArrMensual = entisr.IVA;
+                        IsrCausado = (BaseParaISR - entisr.SubTotal) * (entisr.IVA / 100) + entisr.Retenciones;
                         break;
                     }
-                    if (i == ListaParaSerializar.Count - 1)
+                    if (i == TarifaISR.Count - 1)
                     {
-                        IsrOk = (BaseParaISR - entisr.SubTotal) * (entisr.IVA / 100) + entisr.Retenciones;
-                        PorcentajeArrMensual = entisr.IVA;
+                        IsrCausado = (BaseParaISR - entisr.SubTotal) * (entisr.IVA / 100) + entisr.Retenciones;
                         break;
                     }
                 }
 
-                TextBoxIsrCausado.Text = FormatoMoneySinNegativo(IsrOk);
+                TextBoxIsrCausado.Text = FormatoMoneySinNegativo(IsrCausado);
                 // The reduction percentage is read from the combo text with "%" removed, so "40%"
                 // becomes 40. With a causado of 1,000 this gives 400.
-                ISRareducirPorcentaje = IsrOk * (ConvierteTextoADecimal(cmbPorcentajeReduccionRIF.Text.Replace("%", "")) / 100);
+                ISRareducirPorcentaje = IsrCausado * (ConvierteTextoADecimal(cmbPorcentajeReduccionRIF.Text.Replace("%", "")) / 100);
                 // This box shows the amount taken off, not the tax left after the reduction.
                 txtIsrReducido.Text = FormatoMoney(ISRareducirPorcentaje);
 
 
-                ISRdeterminadoReducido = IsrOk - ISRareducirPorcentaje;
+                ISRdeterminadoReducido = IsrCausado - ISRareducirPorcentaje;
                 TextBoxIsrAcargo.Text = FormatoMoneySinNegativo(ISRdeterminadoReducido);
 
                 #region ISR
                 // Unlike the RESICO and RPM calculations, invoices and retentions here cover only
                 // the selected period, not the span from the start of the year.
-                List<EntFactura> facCp = new BusFacturas().ObtieneComprobantesFiscales(Program.EmpresaSeleccionada, FechaDesdeCmbPeriodos2p, FechaHastaCmbPeriodos2p, 1);
-                facCp.AddRange(new BusFacturas().ObtieneComprobantesFiscalesPorFechaPagoExclusivo(Program.EmpresaSeleccionada, FechaDesdeCmbPeriodos2p, FechaHastaCmbPeriodos2p, 1)); //DOCTOS RELACIONADOS Y COMPLEMENTOS DE PAGOS
+                List<EntFactura> Comprobantes = new BusFacturas().ObtieneComprobantesFiscales(Program.EmpresaSeleccionada, FechaDesdePeriodo, FechaHastaPeriodo, 1);
+                Comprobantes.AddRange(new BusFacturas().ObtieneComprobantesFiscalesPorFechaPagoExclusivo(Program.EmpresaSeleccionada, FechaDesdePeriodo, FechaHastaPeriodo, 1)); //DOCTOS RELACIONADOS Y COMPLEMENTOS DE PAGOS
 
-                ISRretenido = ObtieneISRretenidoPueCpEgresos(facCp, FechaDesdeCmbPeriodos2p, FechaHastaCmbPeriodos2p);
+                ISRretenido = ObtieneISRretenidoPueCpEgresos(Comprobantes, FechaDesdePeriodo, FechaHastaPeriodo);
 
                 txtISRretenidoAcumuladoRIF.Text = FormatoMoneySinNegativo(ISRretenido);
                 // Only retentions are subtracted here; no earlier provisional payments are taken
@@ -559,6 +543,6 @@ namespace LeeXML.Pantallas
         }
 
 
-        #endregion RESICO PERSONA FISICA
+        #endregion
     }
 }

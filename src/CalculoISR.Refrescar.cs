@@ -13,13 +13,12 @@ namespace LeeXML.Pantallas
     {
         private void CalcularISRaCargoARR(decimal BaseParaISR, TextBox TextBoxIsrCausado, TextBox TextBoxIsrAcargo)
         {
-            decimal ISRretenido = 00;
-            decimal ISRaCargo = 00;
-            decimal ISR = 00;
+            decimal ISRretenido = 0;
+            decimal ISRaCargo = 0;
+            decimal ISR = 0;
            
                 var Mes = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
-                var MesId = Mes.Id;
-                int NumMes = ConvierteTextoAInteger(Mes.Clave);
+                var Ejercicio = Mes.Id;
                 var FechaDesde = DateTime.Today;
                 var FechaHasta = DateTime.Today;
 
@@ -31,8 +30,7 @@ namespace LeeXML.Pantallas
                 {
                     // Bracket table for the selected month. SubTotal is used as the lower limit,
                     // IVA as the rate in percent and Retenciones as the fixed fee.
-                    List<EntEstadoDeCuenta> Catalogo = new BusEmpresas().ObtieneCatalogoISR(2, 1, 1, MesId);
-                    decimal Porcentaje = 00;
+                    List<EntEstadoDeCuenta> Catalogo = new BusEmpresas().ObtieneCatalogoISR(2, 1, 1, Ejercicio);
                 // Index of the last bracket. With an empty catalog the loop never runs and ISR
                 // stays 0.
                 var count = Catalogo.Count - 1;
@@ -51,7 +49,6 @@ namespace LeeXML.Pantallas
                         // En Excel: (BaseParaISR - Limite Inf) * Tarifa + cuota Fija.                        
                         ISR = (BaseParaISR - CatalogoISR.SubTotal) * (CatalogoISR.IVA/100) + CatalogoISR.Retenciones;
                         
-                        Porcentaje = CatalogoISR.IVA;
                         break;
                     }
                 }
@@ -59,7 +56,6 @@ namespace LeeXML.Pantallas
                 {
                     // En Excel: (BaseParaISR - Limite Inf) * Tarifa + cuota Fija.
                     ISR = (BaseParaISR - CatalogoISR.SubTotal) * (CatalogoISR.IVA / 100) + CatalogoISR.Retenciones;
-                    Porcentaje = CatalogoISR.IVA;
                     break;
                 }
             }
@@ -100,22 +96,20 @@ namespace LeeXML.Pantallas
             var ISRretenidoNc = ListaComprobantes.Where(P => (P.TipoComprobanteId == 2 && P.TipoRelacionId == 1 && !Program.EmpresaSeleccionada.ExcluyeNc01 && !P.ExcluyeFlujo) || P.TipoComprobanteId == 2 && P.TipoRelacionId == 7 || (P.TipoComprobanteId == 2 && P.TipoRelacionId == 3 && !Program.EmpresaSeleccionada.ExcluyeNc03 && !P.ExcluyeFlujo)).Sum(P => P.ISRRetenciones);
 
             // Example: 1,000 from type 1 + 200 from type 5 - 150 from type 2 = 1,050.
-            var ISRretenido = ISRretenidoPue + ISRretenidoPpd - ISRretenidoNc;
-
-            return ISRretenido;
+            return ISRretenidoPue + ISRretenidoPpd - ISRretenidoNc;
         }
 
-        #region =====[ FUNCIONES PARA ISR AR F.A09 F.A10 DATOS 2022 ]============================
+        #region Cifras guardadas del mes
         private void CargaIngresosDeduccionesPagadasAE()
         {
             EntCatalogoGenerico Mes = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
 
-            var MesId = Mes.Id;
+            var Ejercicio = Mes.Id;
             int NumMes = ConvierteTextoAInteger(Mes.Clave);
 
             // The second argument selects the regime. This loader uses 1, and the RPM, RIF and ARR
             // loaders use 2, 3 and 4.
-            EntEmpresaISR EmpresaISR = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 1, MesId, NumMes);
+            EntEmpresaISR EmpresaISR = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 1, Ejercicio, NumMes);
 
             // The year only serves to build a date for the month name. NumMes outside 1–12 makes
             // the DateTime constructor throw.
@@ -170,7 +164,7 @@ namespace LeeXML.Pantallas
             {
                 // This overload returns prior-month totals for months 1 to NumMes - 1. Descripcion
                 // carries income collected and Clave carries deductions paid.
-                EntCatalogoGenerico EmpresaISRmesAnterior = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 1, MesId, 1, NumMes - 1);
+                EntCatalogoGenerico EmpresaISRmesAnterior = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 1, Ejercicio, 1, NumMes - 1);
 
                 // Year 1 is only a carrier for the month abbreviation. The NumMes > 1 guard keeps
                 // the month at 1 or above.
@@ -195,11 +189,11 @@ namespace LeeXML.Pantallas
         {
             EntCatalogoGenerico Mes = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
 
-            var MesId = Mes.Id;
+            var Ejercicio = Mes.Id;
             int NumMes = ConvierteTextoAInteger(Mes.Clave);
 
             // Regime code 2 for this section.
-            EntEmpresaISR EmpresaISR = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id,2, MesId, NumMes);
+            EntEmpresaISR EmpresaISR = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id,2, Ejercicio, NumMes);
 
             txtMesDeduccionesPagadasRPM.Text = new DateTime(1900, NumMes, 1).ToString("MMMM").ToUpper();
 
@@ -252,7 +246,7 @@ namespace LeeXML.Pantallas
 
             if (NumMes > 1)
             {
-                EntCatalogoGenerico EmpresaISRmesAnterior = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 2,MesId, 1, NumMes - 1);
+                EntCatalogoGenerico EmpresaISRmesAnterior = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 2,Ejercicio, 1, NumMes - 1);
 
                 // Writes the same shared label as the AE loader. Both produce the same text for a
                 // given month.
@@ -275,11 +269,11 @@ namespace LeeXML.Pantallas
         {
             EntCatalogoGenerico Mes = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
 
-            var MesId = Mes.Id;
+            var Ejercicio = Mes.Id;
             int NumMes = ConvierteTextoAInteger(Mes.Clave);
 
             // Regime code 3 for this section. This loader has no prior-months lookup.
-            EntEmpresaISR EmpresaISR = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 3, MesId, NumMes);
+            EntEmpresaISR EmpresaISR = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 3, Ejercicio, NumMes);
 
             if (EmpresaISR.Id > 0)
             {
@@ -326,11 +320,11 @@ namespace LeeXML.Pantallas
         {
             EntCatalogoGenerico Mes = ObtieneCatalogoGenericoFromCmb(cmbMesesComprobantes);
 
-            var MesId = Mes.Id;
+            var Ejercicio = Mes.Id;
             int NumMes = ConvierteTextoAInteger(Mes.Clave);
 
             // Regime code 4 for this section.
-            EntEmpresaISR EmpresaISR = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 4, MesId, NumMes);
+            EntEmpresaISR EmpresaISR = new BusEmpresas().ObtieneEmpresaISR(Program.EmpresaSeleccionada.Id, 4, Ejercicio, NumMes);
 
             if (EmpresaISR.Id > 0)
             {
@@ -425,8 +419,6 @@ namespace LeeXML.Pantallas
 
                     txtDeduccionesSinCFDiRIF.Clear();
                     txtDeduccionesPorPagoRIF.Clear();
-                    txtDeduccionesSinCFDiRIF.Clear();
-                    txtDeduccionesPorPagoRIF.Clear();
                     txtGastosMayoresAIngresosPeriodosAnteriores.Clear();
 
                     CargaComprobantesEgresos(Program.EmpresaSeleccionada, FechaDesdePeriodo, FechaHastaPeriodo);
@@ -434,11 +426,11 @@ namespace LeeXML.Pantallas
                     
                     // The date basis for exempt income defaults to invoice date, and the radio
                     // buttons override it.
-                    var tipoFechaIngresosExcentos = 1; //Factura = 1
-                    if (rdoEnBaseFechaPago.Checked) tipoFechaIngresosExcentos = 2; // Pago = 2
-                    else if (rdoEnBaseFechaDevengada.Checked) tipoFechaIngresosExcentos = 3; // Devengada = 3
+                    var TipoFechaIngresosExentos = 1; //Factura = 1
+                    if (rdoEnBaseFechaPago.Checked) TipoFechaIngresosExentos = 2; // Pago = 2
+                    else if (rdoEnBaseFechaDevengada.Checked) TipoFechaIngresosExentos = 3; // Devengada = 3
 
-                    CargaPercepciones(Program.EmpresaSeleccionada, FechaDesdePeriodo, FechaHastaPeriodo, tipoFechaIngresosExcentos, txtTotalPercepcionesExentas, txtTotalPercepcionesGravadas);
+                    CargaPercepciones(Program.EmpresaSeleccionada, FechaDesdePeriodo, FechaHastaPeriodo, TipoFechaIngresosExentos, txtTotalPercepcionesExentas, txtTotalPercepcionesGravadas);
     
                     CalcularPercepcionesExentas();
 
