@@ -1,5 +1,3 @@
-using LeeXML.Pantallas;
-using Microsoft.Reporting.WinForms;
 using System.Windows.Forms;
 
 namespace LeeXML.Pantallas
