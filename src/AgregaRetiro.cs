@@ -10,7 +10,7 @@ namespace LeeXML.Pantallas
     /// </summary>
     public partial class AgregaRetiro : FormBase
     {
-        public List<EntEstadoDeCuenta> ListaDepositosFromGV
+        public List<EntEstadoDeCuenta> ListaRetirosFromGV
         {
             get { return ObtieneListaEstadoDeCuentaFromGV(gvRetiros); }
         }
@@ -28,7 +28,7 @@ namespace LeeXML.Pantallas
                 decimal Total = ConvierteTextoADecimal(txtTotal);
                 if (Total <= 0)
                     MandaExcepcion("Capture el total del retiro");
-                List<EntEstadoDeCuenta> ListaRetiros = ListaDepositosFromGV;
+                List<EntEstadoDeCuenta> ListaRetiros = ListaRetirosFromGV;
                 ListaRetiros.Add(new EntEstadoDeCuenta() { Fecha = dtpFecha.Value.Date, Descripcion = txtDescripcion.Text.ToUpper(), Total = Total });
                 gvRetiros.DataSource = ListaRetiros;
                 txtDescripcion.Clear();

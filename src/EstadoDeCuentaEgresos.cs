@@ -7,8 +7,6 @@ using LeeXMLEntidades;
 using System.Linq;
 using Microsoft.Reporting.WinForms;
 using LeeXML.Properties;
-using System.Xml.Serialization;
-using System.IO.Compression;
 
 namespace LeeXML.Pantallas
 {
@@ -87,7 +85,7 @@ namespace LeeXML.Pantallas
         {
             try
             {
-                EntEstadoDeCuenta Deposito = ObtieneEstadoDeCuentaFromGV(gvXMLs);
+                EntEstadoDeCuenta Retiro = ObtieneEstadoDeCuentaFromGV(gvXMLs);
                 // Column 2 opens the relation dialog, column 3 shows the status image, and the
                 // last column deletes the row. Column 2 is checked first.
                 if (e.ColumnIndex == 2)
@@ -96,30 +94,30 @@ namespace LeeXML.Pantallas
                     // The previous relation is wiped before the dialog opens, so cancelling it
                     // leaves the withdrawal unlinked with the cancel image in column 3, not
                     // half-linked.
-                    Deposito.ListaComprobantes = new List<EntFactura>();
-                    Deposito.UUID = "";
-                    Deposito.NumeroFactura = "";
-                    Deposito.Nombre = "";
+                    Retiro.ListaComprobantes = new List<EntFactura>();
+                    Retiro.UUID = "";
+                    Retiro.NumeroFactura = "";
+                    Retiro.Nombre = "";
 
-                    ((DataGridViewImageCell)gvXMLs.Rows[e.RowIndex].Cells[3]).Value = Resources.Cancelar_sinFondo;
-                    Deposito.Estatus = false;
+                    gvXMLs.Rows[e.RowIndex].Cells[3].Value = Resources.Cancelar_sinFondo;
+                    Retiro.Estatus = false;
                     gvXMLs.Refresh();
 
                     //Seleccionar si es abono o un CFDI (Egreso)
-                    SeleccionaRelacionEgresos s = new SeleccionaRelacionEgresos(Deposito, Deposito.TipoComprobanteId);
+                    SeleccionaRelacionEgresos s = new SeleccionaRelacionEgresos(Retiro, Retiro.TipoComprobanteId);
                     if (s.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         // Restante starts at the full withdrawal and drops by each accepted
                         // payment. For example, a Total of 1000 with payments of 600 and 250
                         // leaves 150 for the follow-up dialog.
-                        decimal Restante = Deposito.Total;
+                        decimal Restante = Retiro.Total;
 
-                        Deposito.TipoComprobanteId = s.TipoMovimientoSeleccionado.Id;
+                        Retiro.TipoComprobanteId = s.TipoMovimientoSeleccionado.Id;
                         // Ids 1 and 16 are the CFDI types and go through per-invoice payments. 15
                         // is an advance and takes a single FacturaAnticipo.
-                        if (Deposito.TipoComprobanteId == 1 || Deposito.TipoComprobanteId == 16)//CFDI
+                        if (Retiro.TipoComprobanteId == 1 || Retiro.TipoComprobanteId == 16)//CFDI
                         {
-                            Deposito.ListaComprobantes = new List<EntFactura>();
+                            Retiro.ListaComprobantes = new List<EntFactura>();
 
                             foreach (EntFactura Factura in s.FacturasSeleccionadas)
                             {
@@ -128,25 +126,25 @@ namespace LeeXML.Pantallas
                                 {
                                     Factura.Pago = s2.CantidadPagoDecimal;
                                     Restante -= s2.CantidadPagoDecimal;
-                                    Deposito.ListaComprobantes.Add(Factura);
+                                    Retiro.ListaComprobantes.Add(Factura);
 
-                                    Deposito.UUID += Factura.UUID + " | ";
-                                    Deposito.NumeroFactura += Factura.SerieFactura + Factura.NumeroFactura + " | ";
-                                    Deposito.Nombre += Factura.Nombre + " | ";
+                                    Retiro.UUID += Factura.UUID + " | ";
+                                    Retiro.NumeroFactura += Factura.SerieFactura + Factura.NumeroFactura + " | ";
+                                    Retiro.Nombre += Factura.Nombre + " | ";
 
-                                    ((DataGridViewImageCell)gvXMLs.Rows[e.RowIndex].Cells[3]).Value = Resources.palomitaChica_sinFondo;
-                                    Deposito.Estatus = true;
+                                    gvXMLs.Rows[e.RowIndex].Cells[3].Value = Resources.palomitaChica_sinFondo;
+                                    Retiro.Estatus = true;
                                 }
-                                else if (!Deposito.Estatus)
+                                else if (!Retiro.Estatus)
                                 {
                                     #region Solo la primera vez, solo para limpiar los datos, en siguientes relaciones, no debe de pasra nada, ya que se Concatenan
-                                    Deposito.ListaComprobantes = new List<EntFactura>();
-                                    Deposito.UUID = "";
-                                    Deposito.NumeroFactura = "";
-                                    Deposito.Nombre = "";
+                                    Retiro.ListaComprobantes = new List<EntFactura>();
+                                    Retiro.UUID = "";
+                                    Retiro.NumeroFactura = "";
+                                    Retiro.Nombre = "";
 
-                                    ((DataGridViewImageCell)gvXMLs.Rows[e.RowIndex].Cells[3]).Value = Resources.Cancelar_sinFondo;
-                                    Deposito.Estatus = false;
+                                    gvXMLs.Rows[e.RowIndex].Cells[3].Value = Resources.Cancelar_sinFondo;
+                                    Retiro.Estatus = false;
                                     #endregion
                                 }
                             }
@@ -155,59 +153,59 @@ namespace LeeXML.Pantallas
                             // accepted and some of the withdrawal is still unassigned. It is then
                             // linked through a second SeleccionaRelacionEgresos call that receives
                             // Restante.
-                            if (Deposito.Estatus && Restante > 0)//Se seleccionó el comprobante fiscal 
+                            if (Retiro.Estatus && Restante > 0)//Se seleccionó el comprobante fiscal 
                             {
                                 MuestraMensajeAdvertencia("NO SE RELACIONÓ EL MONTO TOTAL DEL RETIRO. SE DEBERÁ RELACIONAR EL RESTO DEL RETIRO.", "MONTO RETIRO INCOMPLETO");
-                                SeleccionaRelacionEgresos s1 = new SeleccionaRelacionEgresos(Deposito, true, Restante);
+                                SeleccionaRelacionEgresos s1 = new SeleccionaRelacionEgresos(Retiro, true, Restante);
 
                                 if (s1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                 {
-                                    Deposito.NumeroFactura += " | " + s1.TipoMovimientoSeleccionado.Descripcion;
-                                    Deposito.UUID += " | " + s1.TipoMovimientoSeleccionado.Descripcion;
-                                    Deposito.ListaComprobantes.Add(s1.FacturaAnticipo);
+                                    Retiro.NumeroFactura += " | " + s1.TipoMovimientoSeleccionado.Descripcion;
+                                    Retiro.UUID += " | " + s1.TipoMovimientoSeleccionado.Descripcion;
+                                    Retiro.ListaComprobantes.Add(s1.FacturaAnticipo);
                                     
 
-                                    ((DataGridViewImageCell)gvXMLs.Rows[e.RowIndex].Cells[3]).Value = Resources.palomitaChica_sinFondo;
-                                    Deposito.Estatus = true;
+                                    gvXMLs.Rows[e.RowIndex].Cells[3].Value = Resources.palomitaChica_sinFondo;
+                                    Retiro.Estatus = true;
                                 }
                                 else
                                 {
                                     MuestraMensajeError("NO SE RELACIONÓ EL MONTO TOTAL DEL RETIRO", "MONTO RETIRO INCOMPLETO");
                                     #region Solo la primera vez, solo para limpiar los datos, en siguientes relaciones, no debe de pasra nada, ya que se Concatenan
-                                    Deposito.ListaComprobantes = new List<EntFactura>();
-                                    Deposito.UUID = "";
-                                    Deposito.NumeroFactura = "";
-                                    Deposito.Nombre = "";
+                                    Retiro.ListaComprobantes = new List<EntFactura>();
+                                    Retiro.UUID = "";
+                                    Retiro.NumeroFactura = "";
+                                    Retiro.Nombre = "";
 
-                                    ((DataGridViewImageCell)gvXMLs.Rows[e.RowIndex].Cells[3]).Value = Resources.Cancelar_sinFondo;
-                                    Deposito.Estatus = false;
+                                    gvXMLs.Rows[e.RowIndex].Cells[3].Value = Resources.Cancelar_sinFondo;
+                                    Retiro.Estatus = false;
                                     #endregion
                                 }
                             }
 
                         }
-                        else if (Deposito.TipoComprobanteId == 15)//ANTICIPO
+                        else if (Retiro.TipoComprobanteId == 15)//ANTICIPO
                         {
-                            Deposito.UUID = s.TipoMovimientoSeleccionado.Descripcion;
-                            Deposito.ListaComprobantes.Add(s.FacturaAnticipo);
-                            ((DataGridViewImageCell)gvXMLs.Rows[e.RowIndex].Cells[3]).Value = Resources.palomitaChica_sinFondo;
-                            Deposito.Estatus = true;
+                            Retiro.UUID = s.TipoMovimientoSeleccionado.Descripcion;
+                            Retiro.ListaComprobantes.Add(s.FacturaAnticipo);
+                            gvXMLs.Rows[e.RowIndex].Cells[3].Value = Resources.palomitaChica_sinFondo;
+                            Retiro.Estatus = true;
                         }
                         else//Otro tipo de comprobante
                         {
                             // Other movement types carry no invoice, so the Id and the invoice
                             // fields are blanked and only the movement description stays in UUID.
-                            Deposito.Id = 0;
-                            Deposito.UUID = s.TipoMovimientoSeleccionado.Descripcion;
-                            Deposito.SerieFactura = "";
-                            Deposito.NumeroFactura = "";
-                            Deposito.RFC = "";
-                            Deposito.Nombre = "";
-                            Deposito.MetodoPago = "";
-                            Deposito.FormaPago = "";
+                            Retiro.Id = 0;
+                            Retiro.UUID = s.TipoMovimientoSeleccionado.Descripcion;
+                            Retiro.SerieFactura = "";
+                            Retiro.NumeroFactura = "";
+                            Retiro.RFC = "";
+                            Retiro.Nombre = "";
+                            Retiro.MetodoPago = "";
+                            Retiro.FormaPago = "";
 
-                            ((DataGridViewImageCell)gvXMLs.Rows[e.RowIndex].Cells[3]).Value = Resources.palomitaChica_sinFondo;
-                            Deposito.Estatus = true;
+                            gvXMLs.Rows[e.RowIndex].Cells[3].Value = Resources.palomitaChica_sinFondo;
+                            Retiro.Estatus = true;
                         }
                     }
 
@@ -220,14 +218,14 @@ namespace LeeXML.Pantallas
                         // The list is rebuilt from the grid, and Remove matches through
                         // EntEstadoDeCuenta's Equals. If no match is found, the list is left
                         // unchanged.
-                        List<EntEstadoDeCuenta> Ladrillos = ObtieneListaEstadoDeCuentaFromGV(gvXMLs);
-                        Ladrillos.Remove(Deposito);
+                        List<EntEstadoDeCuenta> ListaRetiros = ObtieneListaEstadoDeCuentaFromGV(gvXMLs);
+                        ListaRetiros.Remove(Retiro);
                         // The data source is cleared before rebinding so the grid takes the new
                         // list. The status images live only in the cells, so they must be applied
                         // again afterwards.
                         gvXMLs.DataSource = null;
-                        gvXMLs.DataSource = Ladrillos;
-                        RevisaCambiaImagenEstatusEnGrid(Ladrillos, gvXMLs);
+                        gvXMLs.DataSource = ListaRetiros;
+                        RevisaCambiaImagenEstatusEnGrid(ListaRetiros, gvXMLs);
                     }
                 }
 
@@ -238,14 +236,14 @@ namespace LeeXML.Pantallas
             }
         }
 
-        private void VerificaDepositosRelacionados(List<EntEstadoDeCuenta> ListaFacturas)
+        private void VerificaRetirosRelacionados(List<EntEstadoDeCuenta> ListaRetiros)
         {
             // Any withdrawal whose Estatus is false counts as unlinked, and one of these is enough
             // to report the error.
-            List<EntEstadoDeCuenta> Facturas = (from P in ListaFacturas
+            List<EntEstadoDeCuenta> RetirosSinRelacionar = (from P in ListaRetiros
                                                 where !P.Estatus
                                                 select P).ToList();
-            if (Facturas.Count > 0)
+            if (RetirosSinRelacionar.Count > 0)
                 MandaExcepcion("Faltan Retiros por relacionar");
         }
 
@@ -259,10 +257,10 @@ namespace LeeXML.Pantallas
                     MandaExcepcion("No se encontraron registros a Importar");
                 }
 
-                List<EntEstadoDeCuenta> ListaFacturas = ObtieneListaEstadoDeCuentaFromGV(gvXMLs);
+                List<EntEstadoDeCuenta> ListaRetiros = ObtieneListaEstadoDeCuentaFromGV(gvXMLs);
                 // Importing is allowed only when every withdrawal is linked. An empty list passes
                 // this check.
-                VerificaDepositosRelacionados(ListaFacturas);
+                VerificaRetirosRelacionados(ListaRetiros);
 
                 if (MuestraMensajeYesNo("¿Seguro desea Importar los registros mostrados?") == DialogResult.Yes)
                 {
@@ -270,10 +268,10 @@ namespace LeeXML.Pantallas
                     // The bank chosen in cmbBancos is stamped on every row just before each one is
                     // saved.
                     int BancoId = ObtieneCatalogoGenericoFromCmb(cmbBancos).Id;
-                    foreach (EntEstadoDeCuenta Egres in ListaFacturas)
+                    foreach (EntEstadoDeCuenta Retiro in ListaRetiros)
                     {
-                        Egres.BancoId = BancoId;
-                        AgregarEstadoDeCuentaEgresos(Egres);
+                        Retiro.BancoId = BancoId;
+                        AgregarEstadoDeCuentaEgresos(Retiro);
                     }
 
                     MuestraMensaje("¡Estado de Cuenta Importado!");
@@ -455,8 +453,8 @@ namespace LeeXML.Pantallas
                 // linked.
                 if (tcEstadosCuentaGeneral.SelectedIndex > 0)
                 {
-                    List<EntEstadoDeCuenta> ListaFacturas = ObtieneListaEstadoDeCuentaFromGV(gvXMLs);
-                    VerificaDepositosRelacionados(ListaFacturas);
+                    List<EntEstadoDeCuenta> ListaRetiros = ObtieneListaEstadoDeCuentaFromGV(gvXMLs);
+                    VerificaRetirosRelacionados(ListaRetiros);
                 }
             }
             catch (Exception ex)
@@ -469,15 +467,15 @@ namespace LeeXML.Pantallas
         }
         #endregion
 
-        private void RevisaCambiaImagenEstatusEnGrid(List<EntEstadoDeCuenta> ListaDepositos, DataGridView GvEstadosDeCuenta)
+        private void RevisaCambiaImagenEstatusEnGrid(List<EntEstadoDeCuenta> ListaRetiros, DataGridView GvEstadosDeCuenta)
         {
             // This only ever sets the check mark on linked rows. Rows whose Estatus is false are
-            // left with whatever image the cell already holds. It relies on ListaDepositos being
+            // left with whatever image the cell already holds. It relies on ListaRetiros being
             // in the same order and count as the grid rows.
-            for (int i = 0; i < ListaDepositos.Count; i++)
+            for (int i = 0; i < ListaRetiros.Count; i++)
             {
-                if (ListaDepositos[i].Estatus)
-                    ((DataGridViewImageCell)GvEstadosDeCuenta.Rows[i].Cells[3]).Value = Resources.palomitaChica_sinFondo;   
+                if (ListaRetiros[i].Estatus)
+                    GvEstadosDeCuenta.Rows[i].Cells[3].Value = Resources.palomitaChica_sinFondo;   
             }
             GvEstadosDeCuenta.Refresh();
         }
@@ -489,19 +487,19 @@ namespace LeeXML.Pantallas
                 AgregaRetiro s = new AgregaRetiro(FechaDesdeFromComboBoxs(cmbMesesComprobantes, cmbAñoComprobantes));
                 if (s.ShowDialog() == DialogResult.OK)
                 {
-                    List<EntEstadoDeCuenta> ListaDepositos = ObtieneListaEstadoDeCuentaFromGV(gvXMLs);
-                    foreach (EntEstadoDeCuenta Deposito in s.ListaDepositosFromGV)
+                    List<EntEstadoDeCuenta> ListaRetiros = ObtieneListaEstadoDeCuentaFromGV(gvXMLs);
+                    foreach (EntEstadoDeCuenta Retiro in s.ListaRetirosFromGV)
                     {
-                        ListaDepositos.Add(Deposito);
+                        ListaRetiros.Add(Retiro);
                     }
                     gvXMLs.DataSource = null;
                     // Manual withdrawals are appended to the current rows, and the combined list
                     // is ordered by Fecha.
-                    gvXMLs.DataSource = ListaDepositos.OrderBy(P=> P.Fecha).ToList();
+                    gvXMLs.DataSource = ListaRetiros.OrderBy(P=> P.Fecha).ToList();
                     // The check-mark pass matches list index i to grid row i, so it must get the
                     // same ordering as the bound list. OrderBy is stable, so both sorts give the
                     // same order.
-                    RevisaCambiaImagenEstatusEnGrid(ListaDepositos.OrderBy(P => P.Fecha).ToList(), gvXMLs);
+                    RevisaCambiaImagenEstatusEnGrid(ListaRetiros.OrderBy(P => P.Fecha).ToList(), gvXMLs);
                 }
             }
             catch (Exception ex)
