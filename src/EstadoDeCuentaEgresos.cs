@@ -117,8 +117,6 @@ namespace LeeXML.Pantallas
                         // is an advance and takes a single FacturaAnticipo.
                         if (Retiro.TipoComprobanteId == 1 || Retiro.TipoComprobanteId == 16)//CFDI
                         {
-                            Retiro.ListaComprobantes = new List<EntFactura>();
-
                             foreach (EntFactura Factura in s.FacturasSeleccionadas)
                             {
                                 AgregaPago s2 = new AgregaPago(Factura, Restante, false);
